@@ -1,0 +1,56 @@
+using System;
+using UnityEngineProxy;
+using Xunit;
+
+namespace UnityEngineProxy.Tests
+{
+    // The rules that every job rests on, through the wrappers and the native stand-in.
+    public class MarshallingRulesTests
+    {
+        private static UnityEngine.Object EngineObject(int pointer)
+        {
+            return new UnityEngine.Object { m_CachedPtr = pointer };
+        }
+
+        [Fact]
+        public void PropertyIsKeptForItsEngineObjectOnly()
+        {
+            var renderer = EngineObject(101);
+            var other = EngineObject(102);
+
+            InternalCalls.Renderer_Set_Custom_PropEnabled(renderer, true);
+
+            Assert.True(InternalCalls.Renderer_Get_Custom_PropEnabled(renderer));
+            Assert.False(InternalCalls.Renderer_Get_Custom_PropEnabled(other));
+        }
+
+        [Fact]
+        public void StaticPropertyRoundTrips()
+        {
+            InternalCalls.RenderSettings_Set_Custom_PropFogDensity(0.25f);
+
+            Assert.Equal(0.25f, InternalCalls.RenderSettings_Get_Custom_PropFogDensity());
+        }
+
+        [Fact]
+        public void NullEngineObjectGoesAcrossAsPointerZero()
+        {
+            InternalCalls.Renderer_Set_Custom_PropReceiveShadows(null, true);
+
+            Assert.True(InternalCalls.Renderer_Get_Custom_PropReceiveShadows(null));
+        }
+
+        [Fact]
+        public void ArgumentThatIsNotAnEngineObjectThrowsBeforeTheCall()
+        {
+            Assert.Throws<InvalidCastException>(() => InternalCalls.Renderer_Set_Custom_PropEnabled("renderer", true));
+        }
+
+        [Fact]
+        public void NullResultsBecomeEmptyTextAndNullObjects()
+        {
+            Assert.Equal("", InternalCalls.Application_CUSTOM_GetAppArguments());
+            Assert.Null(InternalCalls.MeshFilter_Get_Custom_PropMesh(EngineObject(103)));
+        }
+    }
+}
