@@ -15,13 +15,16 @@ namespace UnityEngineProxy.Tests
         [Fact]
         public void PropertyIsKeptForItsEngineObjectOnly()
         {
-            var renderer = EngineObject(101);
+            var camera = EngineObject(101);
             var other = EngineObject(102);
 
-            InternalCalls.Renderer_Set_Custom_PropEnabled(renderer, true);
+            InternalCalls.Camera_Set_Custom_PropFieldOfView(camera, 45f);
+            InternalCalls.Camera_Set_Custom_PropOrthographic(camera, true);
 
-            Assert.True(InternalCalls.Renderer_Get_Custom_PropEnabled(renderer));
-            Assert.False(InternalCalls.Renderer_Get_Custom_PropEnabled(other));
+            Assert.Equal(45f, InternalCalls.Camera_Get_Custom_PropFieldOfView(camera));
+            Assert.True(InternalCalls.Camera_Get_Custom_PropOrthographic(camera));
+            Assert.Equal(0f, InternalCalls.Camera_Get_Custom_PropFieldOfView(other));
+            Assert.False(InternalCalls.Camera_Get_Custom_PropOrthographic(other));
         }
 
         [Fact]
