@@ -17,7 +17,7 @@ namespace UnityEngineProxy
             // that.
             long serviceConfig__gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(serviceConfig);
             // The headers array handle from ArrayToGCHandle is never passed to FreeGCHandledObject
-            // here, unlike the object handle on line 15. The same pattern holds for every
+            // here, unlike the serviceConfig handle above. The same pattern holds for every
             // ArrayToGCHandle call in this class.
             bool __result = PInvokeCalls.CloudService_CUSTOM_InternalStartEventDispatcher(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, serviceConfig__gchandle, WinRTBridge.GCHandledObjects.ArrayToGCHandle(headers));
             // Freed only after the native call has returned; freeing it earlier would leave the
