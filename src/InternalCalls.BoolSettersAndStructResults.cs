@@ -458,7 +458,7 @@ namespace UnityEngineProxy
 
 		/// <summary>
 		/// The two direction arguments are passed through as raw Int32 values and never interpreted
-		/// here. The casts to Int32 change nothing.
+		/// here.
 		/// </summary>
 		public static object Quaternion_CUSTOM_INTERNAL_CALL_FromToRotation(Int32 fromDirection, Int32 toDirection)
 		{
@@ -468,8 +468,8 @@ namespace UnityEngineProxy
 				// local and the boxed copy is returned.
 				Quaternion result;
 				PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_FromToRotation((int)(&result),
-					(Int32)fromDirection,
-					(Int32)toDirection);
+					fromDirection,
+					toDirection);
 				return result;
 			}
 		}
@@ -480,8 +480,8 @@ namespace UnityEngineProxy
 			{
 				Quaternion result;
 				PInvokeCalls.Quaternion_CUSTOM_INTERNAL_CALL_LookRotation((int)(&result),
-					(Int32)forward,
-					(Int32)upwards);
+					forward,
+					upwards);
 				return result;
 			}
 		}
@@ -496,8 +496,8 @@ namespace UnityEngineProxy
 			{
 				Vector3 result;
 				PInvokeCalls.Bounds_CUSTOM_INTERNAL_CALL_Internal_GetClosestPoint((int)(&result),
-					(Int32)bounds,
-					(Int32)point);
+					bounds,
+					point);
 				return result;
 			}
 		}
@@ -513,7 +513,7 @@ namespace UnityEngineProxy
 				Color result;
 				PInvokeCalls.Material_CUSTOM_GetColor((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)nameID);
+					nameID);
 				return result;
 			}
 		}
@@ -529,7 +529,7 @@ namespace UnityEngineProxy
 				Matrix4x4 result;
 				PInvokeCalls.Material_CUSTOM_GetMatrix((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)nameID);
+					nameID);
 				return result;
 			}
 		}
@@ -546,7 +546,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_WorldToScreenPoint((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)position);
+					position);
 				return result;
 			}
 		}
@@ -558,7 +558,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_WorldToViewportPoint((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)position);
+					position);
 				return result;
 			}
 		}
@@ -570,7 +570,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ViewportToWorldPoint((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)position);
+					position);
 				return result;
 			}
 		}
@@ -582,7 +582,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ScreenToWorldPoint((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)position);
+					position);
 				return result;
 			}
 		}
@@ -594,7 +594,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ScreenToViewportPoint((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)position);
+					position);
 				return result;
 			}
 		}
@@ -606,7 +606,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ViewportToScreenPoint((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)position);
+					position);
 				return result;
 			}
 		}
@@ -622,7 +622,7 @@ namespace UnityEngineProxy
 				Ray result;
 				PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ViewportPointToRay((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)position);
+					position);
 				return result;
 			}
 		}
@@ -634,7 +634,7 @@ namespace UnityEngineProxy
 				Ray result;
 				PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_ScreenPointToRay((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)position);
+					position);
 				return result;
 			}
 		}
@@ -650,7 +650,7 @@ namespace UnityEngineProxy
 				Matrix4x4 result;
 				PInvokeCalls.Camera_CUSTOM_INTERNAL_CALL_CalculateObliqueMatrix((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)clipPlane);
+					clipPlane);
 				return result;
 			}
 		}
@@ -666,7 +666,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_TransformDirection((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)direction);
+					direction);
 				return result;
 			}
 		}
@@ -678,7 +678,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_InverseTransformDirection((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)direction);
+					direction);
 				return result;
 			}
 		}
@@ -690,7 +690,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_TransformVector((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)vector);
+					vector);
 				return result;
 			}
 		}
@@ -702,7 +702,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_InverseTransformVector((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)vector);
+					vector);
 				return result;
 			}
 		}
@@ -714,7 +714,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_TransformPoint((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)position);
+					position);
 				return result;
 			}
 		}
@@ -726,7 +726,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Transform_CUSTOM_INTERNAL_CALL_InverseTransformPoint((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)position);
+					position);
 				return result;
 			}
 		}
@@ -742,7 +742,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_ClosestPointOnBounds((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)position);
+					position);
 				return result;
 			}
 		}
@@ -754,7 +754,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_GetRelativePointVelocity((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)relativePoint);
+					relativePoint);
 				return result;
 			}
 		}
@@ -766,7 +766,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_GetPointVelocity((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)worldPoint);
+					worldPoint);
 				return result;
 			}
 		}
@@ -781,7 +781,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Animator_CUSTOM_GetIKPositionInternal((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)goal);
+					goal);
 				return result;
 			}
 		}
@@ -793,7 +793,7 @@ namespace UnityEngineProxy
 				Quaternion result;
 				PInvokeCalls.Animator_CUSTOM_GetIKRotationInternal((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)goal);
+					goal);
 				return result;
 			}
 		}
@@ -805,7 +805,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Animator_CUSTOM_GetIKHintPositionInternal((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)hint);
+					hint);
 				return result;
 			}
 		}
@@ -821,7 +821,7 @@ namespace UnityEngineProxy
 				AnimatorStateInfo result;
 				PInvokeCalls.Animator_CUSTOM_GetCurrentAnimatorStateInfo((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)layerIndex);
+					layerIndex);
 				return result;
 			}
 		}
@@ -833,7 +833,7 @@ namespace UnityEngineProxy
 				AnimatorStateInfo result;
 				PInvokeCalls.Animator_CUSTOM_GetNextAnimatorStateInfo((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)layerIndex);
+					layerIndex);
 				return result;
 			}
 		}
@@ -848,7 +848,7 @@ namespace UnityEngineProxy
 				AnimatorTransitionInfo result;
 				PInvokeCalls.Animator_CUSTOM_GetAnimatorTransitionInfo((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)layerIndex);
+					layerIndex);
 				return result;
 			}
 		}
@@ -863,7 +863,7 @@ namespace UnityEngineProxy
 				Quaternion result;
 				PInvokeCalls.Avatar_CUSTOM_GetPreRotation((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)humanId);
+					humanId);
 				return result;
 			}
 		}
@@ -875,7 +875,7 @@ namespace UnityEngineProxy
 				Quaternion result;
 				PInvokeCalls.Avatar_CUSTOM_GetPostRotation((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)humanId);
+					humanId);
 				return result;
 			}
 		}
@@ -887,7 +887,7 @@ namespace UnityEngineProxy
 				Vector3 result;
 				PInvokeCalls.Avatar_CUSTOM_GetLimitSign((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)humanId);
+					humanId);
 				return result;
 			}
 		}
@@ -903,7 +903,7 @@ namespace UnityEngineProxy
 				TreeInstance result;
 				PInvokeCalls.TerrainData_CUSTOM_GetTreeInstance((int)(&result),
 					self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0,
-					(Int32)index);
+					index);
 				return result;
 			}
 		}

@@ -19,7 +19,7 @@ namespace UnityEngineProxy
             // The headers array handle from ArrayToGCHandle is never passed to FreeGCHandledObject
             // here, unlike the serviceConfig handle above. The same pattern holds for every
             // ArrayToGCHandle call in this class.
-            bool __result = PInvokeCalls.CloudService_CUSTOM_InternalStartEventDispatcher(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, serviceConfig__gchandle, WinRTBridge.GCHandledObjects.ArrayToGCHandle(headers));
+            bool __result = PInvokeCalls.CloudService_CUSTOM_InternalStartEventDispatcher(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, serviceConfig__gchandle, WinRTBridge.GCHandledObjects.ArrayToGCHandle(headers));
             // Freed only after the native call has returned; freeing it earlier would leave the
             // native side holding a dead handle.
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(serviceConfig__gchandle);
@@ -40,7 +40,7 @@ namespace UnityEngineProxy
                 long d__gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(d);
                 // Pointers are narrowed to int, so this layout assumes 32-bit addresses; on a
                 // 64-bit process the upper bits would be lost.
-                bool __result = PInvokeCalls.CloudService_CUSTOM_InternalSaveFileFromServer(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, (int)paramPtr1, WinRTBridge.GCHandledObjects.ArrayToGCHandle(headers), d__gchandle, (int)paramPtr2);
+                bool __result = PInvokeCalls.CloudService_CUSTOM_InternalSaveFileFromServer(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, (int)paramPtr1, WinRTBridge.GCHandledObjects.ArrayToGCHandle(headers), d__gchandle, (int)paramPtr2);
                 WinRTBridge.GCHandledObjects.FreeGCHandledObject(d__gchandle);
                 return __result;
             }
@@ -51,12 +51,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static uint ParticleSystem_Get_Custom_PropRandomSeed (object self)
         {
-            uint __result = PInvokeCalls.ParticleSystem_Get_Custom_PropRandomSeed(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr);
+            uint __result = PInvokeCalls.ParticleSystem_Get_Custom_PropRandomSeed(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr);
             return __result;
         }
         public static void ParticleSystem_Set_Custom_PropRandomSeed (object self, uint paramValue)
         {
-            PInvokeCalls.ParticleSystem_Set_Custom_PropRandomSeed(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
+            PInvokeCalls.ParticleSystem_Set_Custom_PropRandomSeed(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, paramValue);
         }
         /// <summary>
         /// particles is passed as an array handle, and the native side fills it. The int result is
@@ -64,7 +64,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static int ParticleSystem_CUSTOM_GetParticles (object self, object particles)
         {
-            int __result = PInvokeCalls.ParticleSystem_CUSTOM_GetParticles(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, WinRTBridge.GCHandledObjects.ArrayToGCHandle(particles));
+            int __result = PInvokeCalls.ParticleSystem_CUSTOM_GetParticles(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, WinRTBridge.GCHandledObjects.ArrayToGCHandle(particles));
             return __result;
         }
         /// <summary>
@@ -72,7 +72,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleSystem_CUSTOM_Internal_Simulate (object self, float t, bool restart)
         {
-            PInvokeCalls.ParticleSystem_CUSTOM_Internal_Simulate(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, t, restart);
+            PInvokeCalls.ParticleSystem_CUSTOM_Internal_Simulate(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, t, restart);
         }
         /// <summary>
         /// Both ps and go are cast to UnityEngine.Object. A non-null argument of another type
@@ -80,7 +80,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static int ParticleSystemExtensionsImpl_CUSTOM_GetCollisionEvents (object ps, object go, object collisionEvents)
         {
-            int __result = PInvokeCalls.ParticleSystemExtensionsImpl_CUSTOM_GetCollisionEvents(ps == null ? (IntPtr)0 : ((UnityEngine.Object)ps).m_CachedPtr, go == null ? (IntPtr)0 : ((UnityEngine.Object)go).m_CachedPtr, WinRTBridge.GCHandledObjects.ArrayToGCHandle(collisionEvents));
+            int __result = PInvokeCalls.ParticleSystemExtensionsImpl_CUSTOM_GetCollisionEvents(ps == null ? IntPtr.Zero : ((UnityEngine.Object)ps).m_CachedPtr, go == null ? IntPtr.Zero : ((UnityEngine.Object)go).m_CachedPtr, WinRTBridge.GCHandledObjects.ArrayToGCHandle(collisionEvents));
             return __result;
         }
         /// <summary>
@@ -152,11 +152,11 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Rigidbody_CUSTOM_INTERNAL_CALL_AddExplosionForce (object self, float explosionForce, int explosionPosition, float explosionRadius, float upwardsModifier, int mode)
         {
-            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_AddExplosionForce(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, explosionForce, explosionPosition, explosionRadius, upwardsModifier, mode);
+            PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_AddExplosionForce(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, explosionForce, explosionPosition, explosionRadius, upwardsModifier, mode);
         }
         public static bool Rigidbody_CUSTOM_INTERNAL_CALL_SweepTest (object self, int direction, int hitInfo, float maxDistance)
         {
-            bool __result = PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_SweepTest(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, direction, hitInfo, maxDistance);
+            bool __result = PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_SweepTest(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, direction, hitInfo, maxDistance);
             return __result;
         }
         /// <summary>
@@ -165,7 +165,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static object Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll (object self, int direction, float maxDistance)
         {
-            object __result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, direction, maxDistance));
+            object __result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.Rigidbody_CUSTOM_INTERNAL_CALL_SweepTestAll(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, direction, maxDistance));
             return __result;
         }
         /// <summary>
@@ -185,7 +185,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static void WheelCollider_CUSTOM_ConfigureVehicleSubsteps (object self, float speedThreshold, int stepsBelowThreshold, int stepsAboveThreshold)
         {
-            PInvokeCalls.WheelCollider_CUSTOM_ConfigureVehicleSubsteps(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, speedThreshold, stepsBelowThreshold, stepsAboveThreshold);
+            PInvokeCalls.WheelCollider_CUSTOM_ConfigureVehicleSubsteps(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, speedThreshold, stepsBelowThreshold, stepsAboveThreshold);
         }
         public static void Physics2D_CUSTOM_INTERNAL_CALL_Internal_GetRayIntersection (int ray, float distance, int layerMask, int raycastHit)
         {
@@ -203,7 +203,7 @@ namespace UnityEngineProxy
         }
         public static void Cloth_CUSTOM_SetEnabledFading (object self, bool enabled, float interpolationTime)
         {
-            PInvokeCalls.Cloth_CUSTOM_SetEnabledFading(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, enabled, interpolationTime);
+            PInvokeCalls.Cloth_CUSTOM_SetEnabledFading(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, enabled, interpolationTime);
         }
         /// <summary>
         /// A query with no side effects, but it still allocates and frees two handles on every
@@ -361,7 +361,7 @@ namespace UnityEngineProxy
         }
         public static void Rigidbody2D_CUSTOM_AddTorque (object self, float torque, int mode)
         {
-            PInvokeCalls.Rigidbody2D_CUSTOM_AddTorque(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, torque, mode);
+            PInvokeCalls.Rigidbody2D_CUSTOM_AddTorque(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, torque, mode);
         }
         /// <summary>
         /// paramValue is an opaque int the native side writes the reaction force through; timeStep
@@ -369,15 +369,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static void SpringJoint2D_CUSTOM_SpringJoint2D_CUSTOM_INTERNAL_GetReactionForce (object joint, float timeStep, int paramValue)
         {
-            PInvokeCalls.SpringJoint2D_CUSTOM_SpringJoint2D_CUSTOM_INTERNAL_GetReactionForce(joint == null ? (IntPtr)0 : ((UnityEngine.Object)joint).m_CachedPtr, timeStep, paramValue);
+            PInvokeCalls.SpringJoint2D_CUSTOM_SpringJoint2D_CUSTOM_INTERNAL_GetReactionForce(joint == null ? IntPtr.Zero : ((UnityEngine.Object)joint).m_CachedPtr, timeStep, paramValue);
         }
         public static void DistanceJoint2D_CUSTOM_DistanceJoint2D_CUSTOM_INTERNAL_GetReactionForce (object joint, float timeStep, int paramValue)
         {
-            PInvokeCalls.DistanceJoint2D_CUSTOM_DistanceJoint2D_CUSTOM_INTERNAL_GetReactionForce(joint == null ? (IntPtr)0 : ((UnityEngine.Object)joint).m_CachedPtr, timeStep, paramValue);
+            PInvokeCalls.DistanceJoint2D_CUSTOM_DistanceJoint2D_CUSTOM_INTERNAL_GetReactionForce(joint == null ? IntPtr.Zero : ((UnityEngine.Object)joint).m_CachedPtr, timeStep, paramValue);
         }
         public static void HingeJoint2D_CUSTOM_HingeJoint2D_CUSTOM_INTERNAL_GetReactionForce (object joint, float timeStep, int paramValue)
         {
-            PInvokeCalls.HingeJoint2D_CUSTOM_HingeJoint2D_CUSTOM_INTERNAL_GetReactionForce(joint == null ? (IntPtr)0 : ((UnityEngine.Object)joint).m_CachedPtr, timeStep, paramValue);
+            PInvokeCalls.HingeJoint2D_CUSTOM_HingeJoint2D_CUSTOM_INTERNAL_GetReactionForce(joint == null ? IntPtr.Zero : ((UnityEngine.Object)joint).m_CachedPtr, timeStep, paramValue);
         }
         /// <summary>
         /// path is held by a GC handle only for this call. The native side fills the path object in
@@ -386,7 +386,7 @@ namespace UnityEngineProxy
         public static bool NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternal (object self, int targetPosition, object path)
         {
             long path__gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(path);
-            bool __result = PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternal(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, targetPosition, path__gchandle);
+            bool __result = PInvokeCalls.NavMeshAgent_CUSTOM_INTERNAL_CALL_CalculatePathInternal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, targetPosition, path__gchandle);
             WinRTBridge.GCHandledObjects.FreeGCHandledObject(path__gchandle);
             return __result;
         }
@@ -430,7 +430,7 @@ namespace UnityEngineProxy
         {
             fixed (char* paramPtr = name)
             {
-                PInvokeCalls.AudioClip_CUSTOM_Init_Internal(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, lengthSamples, channels, frequency, stream);
+                PInvokeCalls.AudioClip_CUSTOM_Init_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, lengthSamples, channels, frequency, stream);
             }
         }
         /// <summary>
@@ -441,7 +441,7 @@ namespace UnityEngineProxy
         {
             fixed (char* paramPtr = newName)
             {
-                PInvokeCalls.Animation_CUSTOM_AddClip(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, clip == null ? (IntPtr)0 : ((UnityEngine.Object)clip).m_CachedPtr, (int)paramPtr, firstFrame, lastFrame, addLoopFrame);
+                PInvokeCalls.Animation_CUSTOM_AddClip(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, clip == null ? IntPtr.Zero : ((UnityEngine.Object)clip).m_CachedPtr, (int)paramPtr, firstFrame, lastFrame, addLoopFrame);
             }
         }
         /// <summary>
@@ -449,19 +449,19 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioSource_CUSTOM_Play (object self, ulong delay)
         {
-            PInvokeCalls.AudioSource_CUSTOM_Play(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, delay);
+            PInvokeCalls.AudioSource_CUSTOM_Play(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, delay);
         }
         public static void AudioSource_CUSTOM_PlayScheduled (object self, double time)
         {
-            PInvokeCalls.AudioSource_CUSTOM_PlayScheduled(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, time);
+            PInvokeCalls.AudioSource_CUSTOM_PlayScheduled(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, time);
         }
         public static void AudioSource_CUSTOM_SetScheduledStartTime (object self, double time)
         {
-            PInvokeCalls.AudioSource_CUSTOM_SetScheduledStartTime(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, time);
+            PInvokeCalls.AudioSource_CUSTOM_SetScheduledStartTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, time);
         }
         public static void AudioSource_CUSTOM_SetScheduledEndTime (object self, double time)
         {
-            PInvokeCalls.AudioSource_CUSTOM_SetScheduledEndTime(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, time);
+            PInvokeCalls.AudioSource_CUSTOM_SetScheduledEndTime(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, time);
         }
         /// <summary>
         /// deviceName may be null, in which case a zero pointer is passed. The returned handle is
@@ -481,7 +481,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AudioMixer_CUSTOM_TransitionToSnapshots (object self, object snapshots, object weights, float timeToReach)
         {
-            PInvokeCalls.AudioMixer_CUSTOM_TransitionToSnapshots(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, WinRTBridge.GCHandledObjects.ArrayToGCHandle(snapshots), WinRTBridge.GCHandledObjects.ArrayToGCHandle(weights), timeToReach);
+            PInvokeCalls.AudioMixer_CUSTOM_TransitionToSnapshots(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, WinRTBridge.GCHandledObjects.ArrayToGCHandle(snapshots), WinRTBridge.GCHandledObjects.ArrayToGCHandle(weights), timeToReach);
         }
         /// <summary>
         /// The bool result comes from native code unchanged, for example when no parameter matches
@@ -491,7 +491,7 @@ namespace UnityEngineProxy
         {
             fixed (char* paramPtr = name)
             {
-                bool __result = PInvokeCalls.AudioMixer_CUSTOM_SetFloat(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, paramValue);
+                bool __result = PInvokeCalls.AudioMixer_CUSTOM_SetFloat(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, paramValue);
                 return __result;
             }
         }
@@ -501,7 +501,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static object WebCamTexture_CUSTOM_GetPixels (object self, int x, int y, int blockWidth, int blockHeight)
         {
-            object __result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.WebCamTexture_CUSTOM_GetPixels(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, x, y, blockWidth, blockHeight));
+            object __result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.WebCamTexture_CUSTOM_GetPixels(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, x, y, blockWidth, blockHeight));
             return __result;
         }
         /// <summary>
@@ -510,17 +510,17 @@ namespace UnityEngineProxy
         /// </summary>
         public static object TerrainData_CUSTOM_GetHeights (object self, int xBase, int yBase, int width, int height)
         {
-            object __result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetHeights(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, xBase, yBase, width, height));
+            object __result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetHeights(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, xBase, yBase, width, height));
             return __result;
         }
         public static object TerrainData_CUSTOM_GetSupportedLayers (object self, int xBase, int yBase, int totalWidth, int totalHeight)
         {
-            object __result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetSupportedLayers(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, xBase, yBase, totalWidth, totalHeight));
+            object __result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetSupportedLayers(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, xBase, yBase, totalWidth, totalHeight));
             return __result;
         }
         public static object TerrainData_CUSTOM_GetAlphamaps (object self, int x, int y, int width, int height)
         {
-            object __result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetAlphamaps(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, x, y, width, height));
+            object __result = WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.TerrainData_CUSTOM_GetAlphamaps(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, x, y, width, height));
             return __result;
         }
         /// <summary>
@@ -530,7 +530,7 @@ namespace UnityEngineProxy
         {
             fixed (char* paramPtr = name)
             {
-                object __result = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.AnimatorOverrideController_CUSTOM_Internal_GetClipByName(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, returnEffectiveClip));
+                object __result = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.AnimatorOverrideController_CUSTOM_Internal_GetClipByName(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, returnEffectiveClip));
                 return __result;
             }
         }
@@ -539,7 +539,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static object AnimatorOverrideController_CUSTOM_Internal_GetClip (object self, object originalClip, bool returnEffectiveClip)
         {
-            object __result = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.AnimatorOverrideController_CUSTOM_Internal_GetClip(self == null ? (IntPtr)0 : ((UnityEngine.Object)self).m_CachedPtr, originalClip == null ? (IntPtr)0 : ((UnityEngine.Object)originalClip).m_CachedPtr, returnEffectiveClip));
+            object __result = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.AnimatorOverrideController_CUSTOM_Internal_GetClip(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, originalClip == null ? IntPtr.Zero : ((UnityEngine.Object)originalClip).m_CachedPtr, returnEffectiveClip));
             return __result;
         }
         /// <summary>
