@@ -15,53 +15,53 @@ namespace UnityEngineProxy
 		{
 			// The handle keeps the item alive while the native side runs it; when waitUntilDone is
 			// false the handle is still freed as soon as this call returns.
-			long item_IntPtr = GCHandledObjects.ObjectToGCHandle(item);
-			PInvokeCalls.Application_CUSTOM_InternalInvokeOnUIThread(item_IntPtr, waitUntilDone);
+			long itemHandle = GCHandledObjects.ObjectToGCHandle(item);
+			PInvokeCalls.Application_CUSTOM_InternalInvokeOnUIThread(itemHandle, waitUntilDone);
 			// The handle is freed only on normal return; if the native call throws, this line is
 			// skipped and the handle stays allocated.
-			GCHandledObjects.FreeGCHandledObject(item_IntPtr);
+			GCHandledObjects.FreeGCHandledObject(itemHandle);
 		}
 
 		public static void Collider_Set_Custom_PropEnabled(object self, bool paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.Collider_Set_Custom_PropEnabled(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.Collider_Set_Custom_PropEnabled(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void Collider_Set_Custom_PropIsTrigger(object self, bool paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.Collider_Set_Custom_PropIsTrigger(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.Collider_Set_Custom_PropIsTrigger(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void Collider2D_Set_Custom_PropIsTrigger(object self, bool paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.Collider2D_Set_Custom_PropIsTrigger(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.Collider2D_Set_Custom_PropIsTrigger(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void Collider2D_Set_Custom_PropUsedByEffector(object self, bool paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.Collider2D_Set_Custom_PropUsedByEffector(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.Collider2D_Set_Custom_PropUsedByEffector(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void AnimationState_Set_Custom_PropEnabled(object self, bool paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.AnimationState_Set_Custom_PropEnabled(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.AnimationState_Set_Custom_PropEnabled(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void ConnectionConfigInternal_CUSTOM_InitIsAcksLong(object self, bool paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitIsAcksLong(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitIsAcksLong(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		/// <summary>
@@ -70,202 +70,202 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static float GUIStyle_Get_Custom_PropFixedWidth(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.GUIStyle_Get_Custom_PropFixedWidth(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.GUIStyle_Get_Custom_PropFixedWidth(selfHandle);
 			// Freeing happens before the return so the handle never outlives the call, even though
 			// the value is already copied into ret.
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float GUIStyle_Get_Custom_PropFixedHeight(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.GUIStyle_Get_Custom_PropFixedHeight(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.GUIStyle_Get_Custom_PropFixedHeight(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float Event_Get_Custom_PropPressure(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.Event_Get_Custom_PropPressure(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.Event_Get_Custom_PropPressure(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float WWW_Get_Custom_PropProgress(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.WWW_Get_Custom_PropProgress(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.WWW_Get_Custom_PropProgress(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float WWW_Get_Custom_PropUploadProgress(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.WWW_Get_Custom_PropUploadProgress(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.WWW_Get_Custom_PropUploadProgress(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float AsyncOperation_Get_Custom_PropProgress(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.AsyncOperation_Get_Custom_PropProgress(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.AsyncOperation_Get_Custom_PropProgress(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float Compass_Get_Custom_PropMagneticHeading(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.Compass_Get_Custom_PropMagneticHeading(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.Compass_Get_Custom_PropMagneticHeading(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float Compass_Get_Custom_PropTrueHeading(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.Compass_Get_Custom_PropTrueHeading(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.Compass_Get_Custom_PropTrueHeading(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float Compass_Get_Custom_PropHeadingAccuracy(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.Compass_Get_Custom_PropHeadingAccuracy(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.Compass_Get_Custom_PropHeadingAccuracy(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float Collider_Get_Custom_PropContactOffset(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.Collider_Get_Custom_PropContactOffset(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.Collider_Get_Custom_PropContactOffset(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float AnimationState_Get_Custom_PropWeight(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.AnimationState_Get_Custom_PropWeight(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.AnimationState_Get_Custom_PropWeight(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float AnimationState_Get_Custom_PropTime(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.AnimationState_Get_Custom_PropTime(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.AnimationState_Get_Custom_PropTime(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float AnimationState_Get_Custom_PropNormalizedTime(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedTime(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedTime(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float AnimationState_Get_Custom_PropSpeed(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.AnimationState_Get_Custom_PropSpeed(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.AnimationState_Get_Custom_PropSpeed(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float AnimationState_Get_Custom_PropNormalizedSpeed(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedSpeed(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.AnimationState_Get_Custom_PropNormalizedSpeed(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static float AnimationState_Get_Custom_PropLength(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			float ret = PInvokeCalls.AnimationState_Get_Custom_PropLength(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			float ret = PInvokeCalls.AnimationState_Get_Custom_PropLength(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static void GUIStyle_Set_Custom_PropFixedWidth(object self, float paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.GUIStyle_Set_Custom_PropFixedWidth(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.GUIStyle_Set_Custom_PropFixedWidth(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void GUIStyle_Set_Custom_PropFixedHeight(object self, float paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.GUIStyle_Set_Custom_PropFixedHeight(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.GUIStyle_Set_Custom_PropFixedHeight(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void Event_Set_Custom_PropPressure(object self, float paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.Event_Set_Custom_PropPressure(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.Event_Set_Custom_PropPressure(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void Collider_Set_Custom_PropContactOffset(object self, float paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.Collider_Set_Custom_PropContactOffset(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.Collider_Set_Custom_PropContactOffset(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void AnimationState_Set_Custom_PropWeight(object self, float paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.AnimationState_Set_Custom_PropWeight(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.AnimationState_Set_Custom_PropWeight(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void AnimationState_Set_Custom_PropTime(object self, float paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.AnimationState_Set_Custom_PropTime(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.AnimationState_Set_Custom_PropTime(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void AnimationState_Set_Custom_PropNormalizedTime(object self, float paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.AnimationState_Set_Custom_PropNormalizedTime(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.AnimationState_Set_Custom_PropNormalizedTime(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void AnimationState_Set_Custom_PropSpeed(object self, float paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.AnimationState_Set_Custom_PropSpeed(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.AnimationState_Set_Custom_PropSpeed(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void AnimationState_Set_Custom_PropNormalizedSpeed(object self, float paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.AnimationState_Set_Custom_PropNormalizedSpeed(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.AnimationState_Set_Custom_PropNormalizedSpeed(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void HostTopologyInternal_CUSTOM_InitMessagePoolSizeGrowthFactor(object self, float factor)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.HostTopologyInternal_CUSTOM_InitMessagePoolSizeGrowthFactor(self_IntPtr, factor);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.HostTopologyInternal_CUSTOM_InitMessagePoolSizeGrowthFactor(selfHandle, factor);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		/// <summary>
@@ -274,23 +274,23 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_Draw2(int style, int position, object content, int controlID, bool on)
 		{
-			long content_IntPtr = GCHandledObjects.ObjectToGCHandle(content);
-			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_Draw2(style, position, content_IntPtr, controlID, on);
-			GCHandledObjects.FreeGCHandledObject(content_IntPtr);
+			long contentHandle = GCHandledObjects.ObjectToGCHandle(content);
+			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_Draw2(style, position, contentHandle, controlID, on);
+			GCHandledObjects.FreeGCHandledObject(contentHandle);
 		}
 
 		public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawPrefixLabel(int style, int position, object content, int controlID, bool on)
 		{
-			long content_IntPtr = GCHandledObjects.ObjectToGCHandle(content);
-			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawPrefixLabel(style, position, content_IntPtr, controlID, on);
-			GCHandledObjects.FreeGCHandledObject(content_IntPtr);
+			long contentHandle = GCHandledObjects.ObjectToGCHandle(content);
+			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawPrefixLabel(style, position, contentHandle, controlID, on);
+			GCHandledObjects.FreeGCHandledObject(contentHandle);
 		}
 
 		public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawCursor(int target, int position, object content, int pos, int cursorColor)
 		{
-			long content_IntPtr = GCHandledObjects.ObjectToGCHandle(content);
-			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawCursor(target, position, content_IntPtr, pos, cursorColor);
-			GCHandledObjects.FreeGCHandledObject(content_IntPtr);
+			long contentHandle = GCHandledObjects.ObjectToGCHandle(content);
+			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_DrawCursor(target, position, contentHandle, pos, cursorColor);
+			GCHandledObjects.FreeGCHandledObject(contentHandle);
 		}
 
 		/// <summary>
@@ -299,16 +299,16 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorPixelPosition(int target, int position, object content, int cursorStringIndex, int ret)
 		{
-			long content_IntPtr = GCHandledObjects.ObjectToGCHandle(content);
-			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorPixelPosition(target, position, content_IntPtr, cursorStringIndex, ret);
-			GCHandledObjects.FreeGCHandledObject(content_IntPtr);
+			long contentHandle = GCHandledObjects.ObjectToGCHandle(content);
+			PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorPixelPosition(target, position, contentHandle, cursorStringIndex, ret);
+			GCHandledObjects.FreeGCHandledObject(contentHandle);
 		}
 
 		public static int GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(int target, int position, object content, int cursorPixelPosition)
 		{
-			long content_IntPtr = GCHandledObjects.ObjectToGCHandle(content);
-			int ret = PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(target, position, content_IntPtr, cursorPixelPosition);
-			GCHandledObjects.FreeGCHandledObject(content_IntPtr);
+			long contentHandle = GCHandledObjects.ObjectToGCHandle(content);
+			int ret = PInvokeCalls.GUIStyle_CUSTOM_INTERNAL_CALL_Internal_GetCursorStringIndex(target, position, contentHandle, cursorPixelPosition);
+			GCHandledObjects.FreeGCHandledObject(contentHandle);
 			return ret;
 		}
 
@@ -331,9 +331,9 @@ namespace UnityEngineProxy
 
 		public static float GUIStyle_CUSTOM_Internal_CalcHeight(int target, object content, float width)
 		{
-			long content_IntPtr = GCHandledObjects.ObjectToGCHandle(content);
-			float ret = PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcHeight(target, content_IntPtr, width);
-			GCHandledObjects.FreeGCHandledObject(content_IntPtr);
+			long contentHandle = GCHandledObjects.ObjectToGCHandle(content);
+			float ret = PInvokeCalls.GUIStyle_CUSTOM_Internal_CalcHeight(target, contentHandle, width);
+			GCHandledObjects.FreeGCHandledObject(contentHandle);
 			return ret;
 		}
 
@@ -376,17 +376,17 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static char Event_Get_Custom_PropCharacter(object self)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			char ret = (char)PInvokeCalls.Event_Get_Custom_PropCharacter(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			char ret = (char)PInvokeCalls.Event_Get_Custom_PropCharacter(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 			return ret;
 		}
 
 		public static void Event_Set_Custom_PropCharacter(object self, char paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.Event_Set_Custom_PropCharacter(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.Event_Set_Custom_PropCharacter(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		/// <summary>
@@ -395,72 +395,72 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void ConnectionConfigInternal_CUSTOM_InitPacketSize(object self, ushort paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitPacketSize(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitPacketSize(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void ConnectionConfigInternal_CUSTOM_InitFragmentSize(object self, ushort paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitFragmentSize(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitFragmentSize(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageSize(object self, ushort paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageSize(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageSize(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageCount(object self, ushort paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageCount(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxCombinedReliableMessageCount(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void ConnectionConfigInternal_CUSTOM_InitMaxSentMessageQueueSize(object self, ushort paramValue)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxSentMessageQueueSize(self_IntPtr, paramValue);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxSentMessageQueueSize(selfHandle, paramValue);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void HostTopologyInternal_CUSTOM_InitReceivedPoolSize(object self, ushort pool)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.HostTopologyInternal_CUSTOM_InitReceivedPoolSize(self_IntPtr, pool);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.HostTopologyInternal_CUSTOM_InitReceivedPoolSize(selfHandle, pool);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void HostTopologyInternal_CUSTOM_InitSentMessagePoolSize(object self, ushort pool)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.HostTopologyInternal_CUSTOM_InitSentMessagePoolSize(self_IntPtr, pool);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.HostTopologyInternal_CUSTOM_InitSentMessagePoolSize(selfHandle, pool);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void GlobalConfigInternal_CUSTOM_InitReactorMaximumReceivedMessages(object self, ushort size)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.GlobalConfigInternal_CUSTOM_InitReactorMaximumReceivedMessages(self_IntPtr, size);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.GlobalConfigInternal_CUSTOM_InitReactorMaximumReceivedMessages(selfHandle, size);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void GlobalConfigInternal_CUSTOM_InitReactorMaximumSentMessages(object self, ushort size)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.GlobalConfigInternal_CUSTOM_InitReactorMaximumSentMessages(self_IntPtr, size);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.GlobalConfigInternal_CUSTOM_InitReactorMaximumSentMessages(selfHandle, size);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static void GlobalConfigInternal_CUSTOM_InitMaxPacketSize(object self, ushort size)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.GlobalConfigInternal_CUSTOM_InitMaxPacketSize(self_IntPtr, size);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.GlobalConfigInternal_CUSTOM_InitMaxPacketSize(selfHandle, size);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		public static unsafe void Gizmos_CUSTOM_INTERNAL_CALL_DrawIcon(int center, string name, bool allowScaling)
@@ -663,20 +663,20 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CommandBuffer_CUSTOM_INTERNAL_CALL_DrawMesh(object self, object mesh, int matrix, object material, int submeshIndex, int shaderPass, object properties)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			long properties_IntPtr = GCHandledObjects.ObjectToGCHandle(properties);
-			PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_DrawMesh(self_IntPtr, (mesh == null ? 0 : ((UnityEngine.Object)mesh).m_CachedPtr), matrix, (material == null ? 0 : ((UnityEngine.Object)material).m_CachedPtr), submeshIndex, shaderPass, properties_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			long propertiesHandle = GCHandledObjects.ObjectToGCHandle(properties);
+			PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_DrawMesh(selfHandle, (mesh == null ? 0 : ((UnityEngine.Object)mesh).m_CachedPtr), matrix, (material == null ? 0 : ((UnityEngine.Object)material).m_CachedPtr), submeshIndex, shaderPass, propertiesHandle);
 			// The frees can run in any order, but both must run, or one handle stays allocated for
 			// every call.
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
-			GCHandledObjects.FreeGCHandledObject(properties_IntPtr);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
+			GCHandledObjects.FreeGCHandledObject(propertiesHandle);
 		}
 
 		public static void CommandBuffer_CUSTOM_DrawRenderer(object self, object renderer, object material, int submeshIndex, int shaderPass)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.CommandBuffer_CUSTOM_DrawRenderer(self_IntPtr, (renderer == null ? 0 : ((UnityEngine.Object)renderer).m_CachedPtr), (material == null ? 0 : ((UnityEngine.Object)material).m_CachedPtr), submeshIndex, shaderPass);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.CommandBuffer_CUSTOM_DrawRenderer(selfHandle, (renderer == null ? 0 : ((UnityEngine.Object)renderer).m_CachedPtr), (material == null ? 0 : ((UnityEngine.Object)material).m_CachedPtr), submeshIndex, shaderPass);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		/// <summary>
@@ -685,9 +685,9 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CommandBuffer_CUSTOM_Blit_Texture(object self, object source, int dest, object mat, int pass)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.CommandBuffer_CUSTOM_Blit_Texture(self_IntPtr, (source == null ? 0 : ((UnityEngine.Object)source).m_CachedPtr), dest, (mat == null ? 0 : ((UnityEngine.Object)mat).m_CachedPtr), pass);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.CommandBuffer_CUSTOM_Blit_Texture(selfHandle, (source == null ? 0 : ((UnityEngine.Object)source).m_CachedPtr), dest, (mat == null ? 0 : ((UnityEngine.Object)mat).m_CachedPtr), pass);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 
 		/// <summary>
@@ -696,9 +696,9 @@ namespace UnityEngineProxy
 		/// </summary>
 		public static void CommandBuffer_CUSTOM_Blit_Identifier(object self, int source, int dest, object mat, int pass)
 		{
-			long self_IntPtr = GCHandledObjects.ObjectToGCHandle(self);
-			PInvokeCalls.CommandBuffer_CUSTOM_Blit_Identifier(self_IntPtr, source, dest, (mat == null ? 0 : ((UnityEngine.Object)mat).m_CachedPtr), pass);
-			GCHandledObjects.FreeGCHandledObject(self_IntPtr);
+			long selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+			PInvokeCalls.CommandBuffer_CUSTOM_Blit_Identifier(selfHandle, source, dest, (mat == null ? 0 : ((UnityEngine.Object)mat).m_CachedPtr), pass);
+			GCHandledObjects.FreeGCHandledObject(selfHandle);
 		}
 	}
 }

@@ -17,101 +17,101 @@ namespace UnityEngineProxy
                     // The handle is created inside the pinned block and freed before leaving it.
                     // Both self and the string stay alive and in place for exactly the duration of
                     // the native call.
-                    var retVal = GCHandledObjects.ObjectToGCHandle(self);
+                    var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
                     // The pinned address is passed as an int because the native signature takes
                     // addresses in that form.
-                    PInvokeCalls.WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(retVal, (int)scriptingDevice_p, requestedWidth, requestedHeight, maxFramerate);
+                    PInvokeCalls.WebCamTexture_CUSTOM_Internal_CreateWebCamTexture(selfHandle, (int)scriptingDevice_p, requestedWidth, requestedHeight, maxFramerate);
                     // Each ObjectToGCHandle here is paired with one FreeGCHandledObject. The
                     // handle is only for this call, and dropping the free would keep self
                     // reachable indefinitely.
-                    GCHandledObjects.FreeGCHandledObject(retVal);
+                    GCHandledObjects.FreeGCHandledObject(selfHandle);
                 }
             }
         }
         public static void CommandBuffer_CUSTOM_INTERNAL_CALL_DrawProcedural(object self, int matrix, object material, int shaderPass, int topology, int vertexCount, int instanceCount, object properties)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal1 = GCHandledObjects.ObjectToGCHandle(properties);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+            var propertiesHandle = GCHandledObjects.ObjectToGCHandle(properties);
             // Engine objects travel as their cached native pointer rather than as a handle. A null
             // material becomes 0, which the native side receives as "no material".
-            PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_DrawProcedural(retVal, matrix, (material != null ? ((UnityEngine.Object)material).m_CachedPtr : 0), shaderPass, topology, vertexCount, instanceCount, retVal1);
+            PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_DrawProcedural(selfHandle, matrix, (material != null ? ((UnityEngine.Object)material).m_CachedPtr : 0), shaderPass, topology, vertexCount, instanceCount, propertiesHandle);
             // Handles are freed after the native call returns, never before, since the native side
             // may dereference them during the call.
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            GCHandledObjects.FreeGCHandledObject(retVal1);
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
+            GCHandledObjects.FreeGCHandledObject(propertiesHandle);
         }
         public static void CommandBuffer_CUSTOM_INTERNAL_CALL_DrawProceduralIndirect(object self, int matrix, object material, int shaderPass, int topology, object bufferWithArgs, int argsOffset, object properties)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal1 = GCHandledObjects.ObjectToGCHandle(bufferWithArgs);
-            var retVal2 = GCHandledObjects.ObjectToGCHandle(properties);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+            var bufferWithArgsHandle = GCHandledObjects.ObjectToGCHandle(bufferWithArgs);
+            var propertiesHandle = GCHandledObjects.ObjectToGCHandle(properties);
             // bufferWithArgs and properties go as handles, while material goes as its cached
             // pointer. The argument order must match the PInvokeCalls signature exactly.
-            PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_DrawProceduralIndirect(retVal, matrix, (material != null ? ((UnityEngine.Object)material).m_CachedPtr : 0), shaderPass, topology, retVal1, argsOffset, retVal2);
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            GCHandledObjects.FreeGCHandledObject(retVal1);
-            GCHandledObjects.FreeGCHandledObject(retVal2);
+            PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_DrawProceduralIndirect(selfHandle, matrix, (material != null ? ((UnityEngine.Object)material).m_CachedPtr : 0), shaderPass, topology, bufferWithArgsHandle, argsOffset, propertiesHandle);
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
+            GCHandledObjects.FreeGCHandledObject(bufferWithArgsHandle);
+            GCHandledObjects.FreeGCHandledObject(propertiesHandle);
         }
         public static void CommandBuffer_CUSTOM_SetRenderTarget_Multiple(object self, object color, int depth)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
             // color is an array, so it goes through ArrayToGCHandle instead of ObjectToGCHandle.
             // Only the self handle is freed here.
-            PInvokeCalls.CommandBuffer_CUSTOM_SetRenderTarget_Multiple(retVal, GCHandledObjects.ArrayToGCHandle(color), depth);
-            GCHandledObjects.FreeGCHandledObject(retVal);
+            PInvokeCalls.CommandBuffer_CUSTOM_SetRenderTarget_Multiple(selfHandle, GCHandledObjects.ArrayToGCHandle(color), depth);
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
         public static void ComputeBuffer_CUSTOM_InternalSetData(object self, object data, int elemSize)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
             // data is passed as an array handle together with elemSize, so the native side can
             // treat it as a block of elements of that byte size.
-            PInvokeCalls.ComputeBuffer_CUSTOM_InternalSetData(retVal, GCHandledObjects.ArrayToGCHandle(data), elemSize);
-            GCHandledObjects.FreeGCHandledObject(retVal);
+            PInvokeCalls.ComputeBuffer_CUSTOM_InternalSetData(selfHandle, GCHandledObjects.ArrayToGCHandle(data), elemSize);
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
         public static void ComputeBuffer_CUSTOM_InternalGetData(object self, object data, int elemSize)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
             // data is the destination for the read. The native side fills the array behind the
             // handle, and the caller sees the results in the same array object.
-            PInvokeCalls.ComputeBuffer_CUSTOM_InternalGetData(retVal, GCHandledObjects.ArrayToGCHandle(data), elemSize);
-            GCHandledObjects.FreeGCHandledObject(retVal);
+            PInvokeCalls.ComputeBuffer_CUSTOM_InternalGetData(selfHandle, GCHandledObjects.ArrayToGCHandle(data), elemSize);
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
         public static void ComputeBuffer_CUSTOM_CopyCount(object src, object dst, int dstOffset)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(src);
-            var retVal1 = GCHandledObjects.ObjectToGCHandle(dst);
+            var srcHandle = GCHandledObjects.ObjectToGCHandle(src);
+            var dstHandle = GCHandledObjects.ObjectToGCHandle(dst);
             // The source and destination buffers each get their own handle. Both are freed after
             // the copy, in creation order.
-            PInvokeCalls.ComputeBuffer_CUSTOM_CopyCount(retVal, retVal1, dstOffset);
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            GCHandledObjects.FreeGCHandledObject(retVal1);
+            PInvokeCalls.ComputeBuffer_CUSTOM_CopyCount(srcHandle, dstHandle, dstOffset);
+            GCHandledObjects.FreeGCHandledObject(srcHandle);
+            GCHandledObjects.FreeGCHandledObject(dstHandle);
         }
         public static void Font_CUSTOM_Internal_CreateDynamicFont(object _font, object _names, int size)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(_font);
+            var _fontHandle = GCHandledObjects.ObjectToGCHandle(_font);
             // _names goes as an array handle, and only the font handle is freed here.
-            PInvokeCalls.Font_CUSTOM_Internal_CreateDynamicFont(retVal, GCHandledObjects.ArrayToGCHandle(_names), size);
-            GCHandledObjects.FreeGCHandledObject(retVal);
+            PInvokeCalls.Font_CUSTOM_Internal_CreateDynamicFont(_fontHandle, GCHandledObjects.ArrayToGCHandle(_names), size);
+            GCHandledObjects.FreeGCHandledObject(_fontHandle);
         }
         public static void HostTopologyInternal_CUSTOM_InitWrapper(object self, object config, int maxDefaultConnections)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
-            var retVal1 = GCHandledObjects.ObjectToGCHandle(config);
-            PInvokeCalls.HostTopologyInternal_CUSTOM_InitWrapper(retVal, retVal1, maxDefaultConnections);
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            GCHandledObjects.FreeGCHandledObject(retVal1);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+            var configHandle = GCHandledObjects.ObjectToGCHandle(config);
+            PInvokeCalls.HostTopologyInternal_CUSTOM_InitWrapper(selfHandle, configHandle, maxDefaultConnections);
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
+            GCHandledObjects.FreeGCHandledObject(configHandle);
         }
         public static void CommandBuffer_CUSTOM_GetTemporaryRT(object self, int nameID, int width, int height, int depthBuffer, int filter, int format, int readWrite, int antiAliasing)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.CommandBuffer_CUSTOM_GetTemporaryRT(retVal, nameID, width, height, depthBuffer, filter, format, readWrite, antiAliasing);
-            GCHandledObjects.FreeGCHandledObject(retVal);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.CommandBuffer_CUSTOM_GetTemporaryRT(selfHandle, nameID, width, height, depthBuffer, filter, format, readWrite, antiAliasing);
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
         public static void CommandBuffer_CUSTOM_INTERNAL_CALL_ClearRenderTarget(object self, bool clearDepth, bool clearColor, int backgroundColor, float depth)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_ClearRenderTarget(retVal, clearDepth, clearColor, backgroundColor, depth);
-            GCHandledObjects.FreeGCHandledObject(retVal);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.CommandBuffer_CUSTOM_INTERNAL_CALL_ClearRenderTarget(selfHandle, clearDepth, clearColor, backgroundColor, depth);
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
         public static object Material_CUSTOM_GetTag(object self, string tag, bool searchFallbacks, string defaultValue)
         {
@@ -162,12 +162,12 @@ namespace UnityEngineProxy
         }
         public static bool NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(int sourcePosition, int targetPosition, int areaMask, object path)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(path);
+            var pathHandle = GCHandledObjects.ObjectToGCHandle(path);
             // The native result is captured before the path handle is freed, so it is returned
             // after cleanup.
-            var retVal1 = PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(sourcePosition, targetPosition, areaMask, retVal);
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            return retVal1;
+            var retVal = PInvokeCalls.NavMesh_CUSTOM_INTERNAL_CALL_CalculatePathInternal(sourcePosition, targetPosition, areaMask, pathHandle);
+            GCHandledObjects.FreeGCHandledObject(pathHandle);
+            return retVal;
         }
         public static object Sprite_CUSTOM_INTERNAL_CALL_Create(object texture, int rect, int pivot, float pixelsPerUnit, uint extrude, int meshType, int border)
         {
@@ -187,31 +187,31 @@ namespace UnityEngineProxy
             {
                 fixed (char* url_p = url)
                 {
-                    var retVal = GCHandledObjects.ObjectToGCHandle(self);
+                    var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
                     // url is pinned, while postData and iHeaders are passed as array handles. All
                     // are used only within the native call.
-                    PInvokeCalls.WWW_CUSTOM_InitWWW(retVal, (int)url_p, GCHandledObjects.ArrayToGCHandle(postData), GCHandledObjects.ArrayToGCHandle(iHeaders));
-                    GCHandledObjects.FreeGCHandledObject(retVal);
+                    PInvokeCalls.WWW_CUSTOM_InitWWW(selfHandle, (int)url_p, GCHandledObjects.ArrayToGCHandle(postData), GCHandledObjects.ArrayToGCHandle(iHeaders));
+                    GCHandledObjects.FreeGCHandledObject(selfHandle);
                 }
             }
         }
         public static object WWW_CUSTOM_GetTexture(object self, bool markNonReadable)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
             // The result is converted to an object before self's handle is freed. Freeing first
             // would release self while the native texture lookup could still depend on it.
-            var retVal1 = GCHandledObjects.GCHandleToObject(PInvokeCalls.WWW_CUSTOM_GetTexture(retVal, markNonReadable));
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            return retVal1;
+            var retVal = GCHandledObjects.GCHandleToObject(PInvokeCalls.WWW_CUSTOM_GetTexture(selfHandle, markNonReadable));
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
+            return retVal;
         }
         public static object WWW_CUSTOM_GetAudioClipInternal(object self, bool threeD, bool stream, bool compressed, int audioType)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
             // The same order applies as for GetTexture: convert the result, then free the self
             // handle, then return.
-            var retVal1 = GCHandledObjects.GCHandleToObject(PInvokeCalls.WWW_CUSTOM_GetAudioClipInternal(retVal, threeD, stream, compressed, audioType));
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            return retVal1;
+            var retVal = GCHandledObjects.GCHandleToObject(PInvokeCalls.WWW_CUSTOM_GetAudioClipInternal(selfHandle, threeD, stream, compressed, audioType));
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
+            return retVal;
         }
         public static void WWW_CUSTOM_INTERNAL_CALL_WWW(object self, string url, int hash, uint crc)
         {
@@ -219,10 +219,10 @@ namespace UnityEngineProxy
             {
                 fixed (char* url_p = url)
                 {
-                    var retVal = GCHandledObjects.ObjectToGCHandle(self);
+                    var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
                     // hash and crc are forwarded unchanged.
-                    PInvokeCalls.WWW_CUSTOM_INTERNAL_CALL_WWW(retVal, (int)url_p, hash, crc);
-                    GCHandledObjects.FreeGCHandledObject(retVal);
+                    PInvokeCalls.WWW_CUSTOM_INTERNAL_CALL_WWW(selfHandle, (int)url_p, hash, crc);
+                    GCHandledObjects.FreeGCHandledObject(selfHandle);
                 }
             }
         }
@@ -351,10 +351,10 @@ namespace UnityEngineProxy
         {
             // The routine gets a temporary handle. The coroutine object returned by native is
             // converted before that handle is freed.
-            var retVal = GCHandledObjects.ObjectToGCHandle(routine);
-            var retVal1 = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine_Auto((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), retVal));
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            return retVal1;
+            var routineHandle = GCHandledObjects.ObjectToGCHandle(routine);
+            var retVal = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine_Auto((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), routineHandle));
+            GCHandledObjects.FreeGCHandledObject(routineHandle);
+            return retVal;
         }
         public static object WebCamTexture_CUSTOM_GetPixels32(object self, object colors)
         {
@@ -371,12 +371,12 @@ namespace UnityEngineProxy
                 {
                     // paramValue gets a temporary handle while methodName is pinned. Both remain
                     // valid until the native call returns.
-                    var retVal = GCHandledObjects.ObjectToGCHandle(paramValue);
+                    var paramValueHandle = GCHandledObjects.ObjectToGCHandle(paramValue);
                     // The converted coroutine object is captured before freeing paramValue's
                     // handle and leaving the pinned block.
-                    var retVal1 = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, retVal));
-                    GCHandledObjects.FreeGCHandledObject(retVal);
-                    return retVal1;
+                    var retVal = GCHandledObjects.GCHandleToObject(PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, paramValueHandle));
+                    GCHandledObjects.FreeGCHandledObject(paramValueHandle);
+                    return retVal;
                 }
             }
         }
@@ -387,30 +387,30 @@ namespace UnityEngineProxy
                 // This is left unassigned on purpose. The native call is expected to fill every
                 // field before the boxed copy is returned.
                 UnityEngine.LocationInfo retVal;
-                var retVal1 = GCHandledObjects.ObjectToGCHandle(self);
+                var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
                 // The native side writes the result into this stack local through its address. The
                 // fixed-size struct needs no pinning because locals do not move. The value is
                 // boxed into a copy on return, so the caller never holds the stack address.
-                PInvokeCalls.LocationService_Get_Custom_PropLastData((int)&retVal, retVal1);
+                PInvokeCalls.LocationService_Get_Custom_PropLastData((int)&retVal, selfHandle);
                 // The handle is freed only after the native call has written into retVal, so self
                 // stays reachable for the whole call.
-                GCHandledObjects.FreeGCHandledObject(retVal1);
+                GCHandledObjects.FreeGCHandledObject(selfHandle);
                 return retVal;
             }
         }
         public static void LocationService_CUSTOM_Start(object self, float desiredAccuracyInMeters, float updateDistanceInMeters)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.LocationService_CUSTOM_Start(retVal, desiredAccuracyInMeters, updateDistanceInMeters);
-            GCHandledObjects.FreeGCHandledObject(retVal);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.LocationService_CUSTOM_Start(selfHandle, desiredAccuracyInMeters, updateDistanceInMeters);
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
         public static double Compass_Get_Custom_PropTimestamp(object self)
         {
-            var retVal = GCHandledObjects.ObjectToGCHandle(self);
+            var selfHandle = GCHandledObjects.ObjectToGCHandle(self);
             // The timestamp is read before the handle is freed, and then returned.
-            var retVal1 = PInvokeCalls.Compass_Get_Custom_PropTimestamp(retVal);
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            return retVal1;
+            var retVal = PInvokeCalls.Compass_Get_Custom_PropTimestamp(selfHandle);
+            GCHandledObjects.FreeGCHandledObject(selfHandle);
+            return retVal;
         }
         public static void Component_CUSTOM_SendMessageUpwards(object self, string methodName, object paramValue, int options)
         {
@@ -420,11 +420,11 @@ namespace UnityEngineProxy
                 {
                     // paramValue is wrapped in a handle even when it may be null. The handle is
                     // freed right after the message is sent.
-                    var retVal = GCHandledObjects.ObjectToGCHandle(paramValue);
+                    var paramValueHandle = GCHandledObjects.ObjectToGCHandle(paramValue);
                     // self goes as a cached pointer, while the parameter goes as a handle. The two
                     // objects are marshalled differently.
-                    PInvokeCalls.Component_CUSTOM_SendMessageUpwards((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, retVal, options);
-                    GCHandledObjects.FreeGCHandledObject(retVal);
+                    PInvokeCalls.Component_CUSTOM_SendMessageUpwards((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, paramValueHandle, options);
+                    GCHandledObjects.FreeGCHandledObject(paramValueHandle);
                 }
             }
         }
@@ -436,9 +436,9 @@ namespace UnityEngineProxy
                 {
                     // This follows the same pattern as SendMessageUpwards, with the handle freed
                     // after the native dispatch.
-                    var retVal = GCHandledObjects.ObjectToGCHandle(paramValue);
-                    PInvokeCalls.Component_CUSTOM_SendMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, retVal, options);
-                    GCHandledObjects.FreeGCHandledObject(retVal);
+                    var paramValueHandle = GCHandledObjects.ObjectToGCHandle(paramValue);
+                    PInvokeCalls.Component_CUSTOM_SendMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, paramValueHandle, options);
+                    GCHandledObjects.FreeGCHandledObject(paramValueHandle);
                 }
             }
         }
@@ -450,9 +450,9 @@ namespace UnityEngineProxy
                 {
                     // parameter is handled like paramValue in the sibling methods: wrapped for the
                     // call, then freed.
-                    var retVal = GCHandledObjects.ObjectToGCHandle(parameter);
-                    PInvokeCalls.Component_CUSTOM_BroadcastMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, retVal, options);
-                    GCHandledObjects.FreeGCHandledObject(retVal);
+                    var parameterHandle = GCHandledObjects.ObjectToGCHandle(parameter);
+                    PInvokeCalls.Component_CUSTOM_BroadcastMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, parameterHandle, options);
+                    GCHandledObjects.FreeGCHandledObject(parameterHandle);
                 }
             }
         }
@@ -464,9 +464,9 @@ namespace UnityEngineProxy
                 {
                     // The GameObject variants mirror the Component ones, with only the native
                     // entry point differing.
-                    var retVal = GCHandledObjects.ObjectToGCHandle(paramValue);
-                    PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, retVal, options);
-                    GCHandledObjects.FreeGCHandledObject(retVal);
+                    var paramValueHandle = GCHandledObjects.ObjectToGCHandle(paramValue);
+                    PInvokeCalls.GameObject_CUSTOM_SendMessageUpwards((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, paramValueHandle, options);
+                    GCHandledObjects.FreeGCHandledObject(paramValueHandle);
                 }
             }
         }
@@ -476,9 +476,9 @@ namespace UnityEngineProxy
             {
                 fixed (char* methodName_p = methodName)
                 {
-                    var retVal = GCHandledObjects.ObjectToGCHandle(paramValue);
-                    PInvokeCalls.GameObject_CUSTOM_SendMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, retVal, options);
-                    GCHandledObjects.FreeGCHandledObject(retVal);
+                    var paramValueHandle = GCHandledObjects.ObjectToGCHandle(paramValue);
+                    PInvokeCalls.GameObject_CUSTOM_SendMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, paramValueHandle, options);
+                    GCHandledObjects.FreeGCHandledObject(paramValueHandle);
                 }
             }
         }
@@ -489,9 +489,9 @@ namespace UnityEngineProxy
                 fixed (char* methodName_p = methodName)
                 {
                     // The broadcast parameter handle lives only for the duration of this call.
-                    var retVal = GCHandledObjects.ObjectToGCHandle(parameter);
-                    PInvokeCalls.GameObject_CUSTOM_BroadcastMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, retVal, options);
-                    GCHandledObjects.FreeGCHandledObject(retVal);
+                    var parameterHandle = GCHandledObjects.ObjectToGCHandle(parameter);
+                    PInvokeCalls.GameObject_CUSTOM_BroadcastMessage((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), (int)methodName_p, parameterHandle, options);
+                    GCHandledObjects.FreeGCHandledObject(parameterHandle);
                 }
             }
         }
@@ -499,12 +499,12 @@ namespace UnityEngineProxy
         {
             // resultList is passed as a handle that lives only for this call. Native may fill it,
             // and the array result is returned separately.
-            var retVal = GCHandledObjects.ObjectToGCHandle(resultList);
+            var resultListHandle = GCHandledObjects.ObjectToGCHandle(resultList);
             // The Type is translated to a native type id through TypeInformation, since native
             // code cannot take a managed Type.
-            var retVal1 = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.GameObject_CUSTOM_GetComponentsInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), TypeInformation.GetTypeIdFromType(type), useSearchTypeAsArrayReturnType, recursive, includeInactive, reverse, retVal));
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            return retVal1;
+            var retVal = GCHandledObjects.GCHandleToPinnedArrayObject(PInvokeCalls.GameObject_CUSTOM_GetComponentsInternal((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), TypeInformation.GetTypeIdFromType(type), useSearchTypeAsArrayReturnType, recursive, includeInactive, reverse, resultListHandle));
+            GCHandledObjects.FreeGCHandledObject(resultListHandle);
+            return retVal;
         }
         public static bool PlayerPrefs_CUSTOM_TrySetFloat(string key, float paramValue)
         {
@@ -585,19 +585,19 @@ namespace UnityEngineProxy
         {
             // item gets a handle for the call. With waitUntilDone false, the native side may still
             // be queued when the handle is freed below.
-            var retVal = GCHandledObjects.ObjectToGCHandle(item);
+            var itemHandle = GCHandledObjects.ObjectToGCHandle(item);
             // The success flag is captured before the handle is freed.
-            var retVal1 = PInvokeCalls.Application_CUSTOM_InternalTryInvokeOnAppThread(retVal, waitUntilDone);
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            return retVal1;
+            var retVal = PInvokeCalls.Application_CUSTOM_InternalTryInvokeOnAppThread(itemHandle, waitUntilDone);
+            GCHandledObjects.FreeGCHandledObject(itemHandle);
+            return retVal;
         }
         public static bool Application_CUSTOM_InternalTryInvokeOnUIThread(object item, bool waitUntilDone)
         {
             // This follows the same handle lifetime as InternalTryInvokeOnAppThread.
-            var retVal = GCHandledObjects.ObjectToGCHandle(item);
-            var retVal1 = PInvokeCalls.Application_CUSTOM_InternalTryInvokeOnUIThread(retVal, waitUntilDone);
-            GCHandledObjects.FreeGCHandledObject(retVal);
-            return retVal1;
+            var itemHandle = GCHandledObjects.ObjectToGCHandle(item);
+            var retVal = PInvokeCalls.Application_CUSTOM_InternalTryInvokeOnUIThread(itemHandle, waitUntilDone);
+            GCHandledObjects.FreeGCHandledObject(itemHandle);
+            return retVal;
         }
         public static void Cursor_CUSTOM_SetCustomCursor(uint id)
         {
@@ -627,9 +627,9 @@ namespace UnityEngineProxy
         {
             // properties goes as a handle while self and camera go as cached pointers. Only the
             // properties handle needs freeing.
-            var retVal = GCHandledObjects.ObjectToGCHandle(properties);
-            PInvokeCalls.BillboardAsset_CUSTOM_MakeMaterialProperties((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), retVal, (camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : 0), widthScale, heightScale, rotation);
-            GCHandledObjects.FreeGCHandledObject(retVal);
+            var propertiesHandle = GCHandledObjects.ObjectToGCHandle(properties);
+            PInvokeCalls.BillboardAsset_CUSTOM_MakeMaterialProperties((self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0), propertiesHandle, (camera != null ? ((UnityEngine.Object)camera).m_CachedPtr : 0), widthScale, heightScale, rotation);
+            GCHandledObjects.FreeGCHandledObject(propertiesHandle);
         }
     }
 }

@@ -21,16 +21,16 @@ namespace UnityEngineProxy
             // Pinning keeps the GC from moving the string's characters while native code reads
             // them. The pointer is only valid inside this block. A null ip gives a null pointer,
             // so native code receives IntPtr.Zero.
-            fixed (char* tempPinned_1 = ip)
+            fixed (char* ipPinned = ip)
             {
                 // The handle is taken inside the pinned block so that both the handle and the
                 // string pointer are valid for the whole native call.
-                long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(topologyInt);
-                var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_AddWsHostWrapper(tempGCHandle_0,new System.IntPtr(tempPinned_1),port);
+                long topologyIntHandle =  GCHandledObjects.ObjectToGCHandle(topologyInt);
+                var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_AddWsHostWrapper(topologyIntHandle,new System.IntPtr(ipPinned),port);
                 // Free happens only after the native call has returned. Freeing earlier would
                 // leave native code with a stale handle. The result is already stored, so freeing
                 // does not affect it.
-                GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+                GCHandledObjects.FreeGCHandledObject (topologyIntHandle);
                 return tempRetVal;
             }
         }
@@ -44,26 +44,26 @@ namespace UnityEngineProxy
         {
             // The name is pinned only for this call. Native code must copy it if it needs it
             // later, because the pointer is invalid once the block exits.
-            fixed (char* tempPinned_1 = animation)
+            fixed (char* animationPinned = animation)
             {
                 // A null self becomes a zero pointer rather than an exception. Any non-null self
                 // that is not a UnityEngine.Object throws InvalidCastException before native code
                 // is reached.
-                PInvokeCalls.Animation_CUSTOM_CrossFade(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),new System.IntPtr(tempPinned_1),fadeLength,mode);
+                PInvokeCalls.Animation_CUSTOM_CrossFade(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,new System.IntPtr(animationPinned),fadeLength,mode);
             }
         }
         public static void Terrain_CUSTOM_INTERNAL_CALL_RemoveTrees(object self,int position,float radius,int prototypeIndex)
         {
-              PInvokeCalls.Terrain_CUSTOM_INTERNAL_CALL_RemoveTrees(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),position,radius,prototypeIndex);
+              PInvokeCalls.Terrain_CUSTOM_INTERNAL_CALL_RemoveTrees(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,position,radius,prototypeIndex);
         }
         /// <summary>
         /// Queues a cross-fade and returns the managed object that native code refers to by handle.
         /// </summary>
         public static unsafe object Animation_CUSTOM_CrossFadeQueued(object self,string animation,float fadeLength,int queue,int mode)
         {
-            fixed (char* tempPinned_1 = animation)
+            fixed (char* animationPinned = animation)
             {
-                var tempRetVal =  PInvokeCalls.Animation_CUSTOM_CrossFadeQueued(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),new System.IntPtr(tempPinned_1),fadeLength,queue,mode);
+                var tempRetVal =  PInvokeCalls.Animation_CUSTOM_CrossFadeQueued(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,new System.IntPtr(animationPinned),fadeLength,queue,mode);
                 // Native code returns a handle, not an object. It is turned back into the managed
                 // object here, while the animation string is still pinned.
                 return  GCHandledObjects.GCHandleToObject(tempRetVal) ;
@@ -71,9 +71,9 @@ namespace UnityEngineProxy
         }
         public static unsafe object Animation_CUSTOM_PlayQueued(object self,string animation,int queue,int mode)
         {
-            fixed (char* tempPinned_1 = animation)
+            fixed (char* animationPinned = animation)
             {
-                var tempRetVal =  PInvokeCalls.Animation_CUSTOM_PlayQueued(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),new System.IntPtr(tempPinned_1),queue,mode);
+                var tempRetVal =  PInvokeCalls.Animation_CUSTOM_PlayQueued(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,new System.IntPtr(animationPinned),queue,mode);
                 return  GCHandledObjects.GCHandleToObject(tempRetVal) ;
             }
         }
@@ -83,10 +83,10 @@ namespace UnityEngineProxy
         /// </summary>
         public static void AnimationState_CUSTOM_AddMixingTransformIntern(object self,object mix,bool recursive)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.AnimationState_CUSTOM_AddMixingTransformIntern(tempGCHandle_0,mix != null ? ((UnityEngine.Object)mix).m_CachedPtr : new System.IntPtr(0),recursive);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.AnimationState_CUSTOM_AddMixingTransformIntern(selfHandle,mix != null ? ((UnityEngine.Object)mix).m_CachedPtr : IntPtr.Zero,recursive);
          // Released once the native call is done. The handle is meaningful only for that one call.
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         #endregion
         #region Animator
@@ -97,19 +97,19 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Animator_CUSTOM_SetLookAtWeightInternal(object self,float weight,float bodyWeight,float headWeight,float eyesWeight,float clampWeight)
         {
-              PInvokeCalls.Animator_CUSTOM_SetLookAtWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),weight,bodyWeight,headWeight,eyesWeight,clampWeight);
+              PInvokeCalls.Animator_CUSTOM_SetLookAtWeightInternal(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,weight,bodyWeight,headWeight,eyesWeight,clampWeight);
         }
         public static void Animator_CUSTOM_INTERNAL_CALL_MatchTarget(object self,int matchPosition,int matchRotation,int targetBodyPart,int weightMask,float startNormalizedTime,float targetNormalizedTime)
         {
-              PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_MatchTarget(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),matchPosition,matchRotation,targetBodyPart,weightMask,startNormalizedTime,targetNormalizedTime);
+              PInvokeCalls.Animator_CUSTOM_INTERNAL_CALL_MatchTarget(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,matchPosition,matchRotation,targetBodyPart,weightMask,startNormalizedTime,targetNormalizedTime);
         }
         public static void Animator_CUSTOM_CrossFadeInFixedTime(object self,int stateNameHash,float transitionDuration,int layer,float fixedTime)
         {
-              PInvokeCalls.Animator_CUSTOM_CrossFadeInFixedTime(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),stateNameHash,transitionDuration,layer,fixedTime);
+              PInvokeCalls.Animator_CUSTOM_CrossFadeInFixedTime(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,stateNameHash,transitionDuration,layer,fixedTime);
         }
         public static void Animator_CUSTOM_CrossFade(object self,int stateNameHash,float transitionDuration,int layer,float normalizedTime)
         {
-              PInvokeCalls.Animator_CUSTOM_CrossFade(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),stateNameHash,transitionDuration,layer,normalizedTime);
+              PInvokeCalls.Animator_CUSTOM_CrossFade(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,stateNameHash,transitionDuration,layer,normalizedTime);
         }
         /// <summary>
         /// Same as SetFloatIDDamp, except the parameter is named by a pinned string instead of an
@@ -117,14 +117,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe void Animator_CUSTOM_SetFloatStringDamp(object self,string name,float paramValue,float dampTime,float deltaTime)
         {
-            fixed (char* tempPinned_1 = name)
+            fixed (char* namePinned = name)
             {
-                PInvokeCalls.Animator_CUSTOM_SetFloatStringDamp(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),new System.IntPtr(tempPinned_1),paramValue,dampTime,deltaTime);
+                PInvokeCalls.Animator_CUSTOM_SetFloatStringDamp(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,new System.IntPtr(namePinned),paramValue,dampTime,deltaTime);
             }
         }
         public static void Animator_CUSTOM_SetFloatIDDamp(object self,int id,float paramValue,float dampTime,float deltaTime)
         {
-              PInvokeCalls.Animator_CUSTOM_SetFloatIDDamp(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),id,paramValue,dampTime,deltaTime);
+              PInvokeCalls.Animator_CUSTOM_SetFloatIDDamp(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,id,paramValue,dampTime,deltaTime);
         }
         #endregion
         #region TerrainData
@@ -134,17 +134,17 @@ namespace UnityEngineProxy
         /// </summary>
         public static float TerrainData_CUSTOM_GetHeight(object self,int x,int y)
         {
-            var tempRetVal =  PInvokeCalls.TerrainData_CUSTOM_GetHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),x,y);
+            var tempRetVal =  PInvokeCalls.TerrainData_CUSTOM_GetHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,x,y);
          return  tempRetVal ;
         }
         public static float TerrainData_CUSTOM_GetInterpolatedHeight(object self,float x,float y)
         {
-            var tempRetVal =  PInvokeCalls.TerrainData_CUSTOM_GetInterpolatedHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),x,y);
+            var tempRetVal =  PInvokeCalls.TerrainData_CUSTOM_GetInterpolatedHeight(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,x,y);
          return  tempRetVal ;
         }
         public static float TerrainData_CUSTOM_GetSteepness(object self,float x,float y)
         {
-            var tempRetVal =  PInvokeCalls.TerrainData_CUSTOM_GetSteepness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),x,y);
+            var tempRetVal =  PInvokeCalls.TerrainData_CUSTOM_GetSteepness(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,x,y);
          return  tempRetVal ;
         }
         /// <summary>
@@ -155,21 +155,21 @@ namespace UnityEngineProxy
         {
             // The handle is created before the call so that native code can reach the array's
             // contents during it.
-            long tempGCHandle_5 =  GCHandledObjects.ArrayToGCHandle(heights);
-             PInvokeCalls.TerrainData_CUSTOM_Internal_SetHeights(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),xBase,yBase,width,height,tempGCHandle_5);
+            long heightsHandle =  GCHandledObjects.ArrayToGCHandle(heights);
+             PInvokeCalls.TerrainData_CUSTOM_Internal_SetHeights(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,xBase,yBase,width,height,heightsHandle);
         }
         public static void TerrainData_CUSTOM_Internal_SetHeightsDelayLOD(object self,int xBase,int yBase,int width,int height,object heights)
         {
-            long tempGCHandle_5 =  GCHandledObjects.ArrayToGCHandle(heights);
-             PInvokeCalls.TerrainData_CUSTOM_Internal_SetHeightsDelayLOD(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),xBase,yBase,width,height,tempGCHandle_5);
+            long heightsHandle =  GCHandledObjects.ArrayToGCHandle(heights);
+             PInvokeCalls.TerrainData_CUSTOM_Internal_SetHeightsDelayLOD(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,xBase,yBase,width,height,heightsHandle);
         }
         /// <summary>
         /// Same array-handle pattern as Internal_SetHeights, applied to the alphamap array.
         /// </summary>
         public static void TerrainData_CUSTOM_Internal_SetAlphamaps(object self,int x,int y,int width,int height,object map)
         {
-            long tempGCHandle_5 =  GCHandledObjects.ArrayToGCHandle(map);
-             PInvokeCalls.TerrainData_CUSTOM_Internal_SetAlphamaps(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),x,y,width,height,tempGCHandle_5);
+            long mapHandle =  GCHandledObjects.ArrayToGCHandle(map);
+             PInvokeCalls.TerrainData_CUSTOM_Internal_SetAlphamaps(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,x,y,width,height,mapHandle);
         }
         /// <summary>
         /// The array handle is the seventh argument. Its index in the name follows the parameter
@@ -177,12 +177,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TerrainData_CUSTOM_Internal_SetDetailLayer(object self,int xBase,int yBase,int totalWidth,int totalHeight,int detailIndex,object data)
         {
-            long tempGCHandle_6 =  GCHandledObjects.ArrayToGCHandle(data);
-             PInvokeCalls.TerrainData_CUSTOM_Internal_SetDetailLayer(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),xBase,yBase,totalWidth,totalHeight,detailIndex,tempGCHandle_6);
+            long dataHandle =  GCHandledObjects.ArrayToGCHandle(data);
+             PInvokeCalls.TerrainData_CUSTOM_Internal_SetDetailLayer(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,xBase,yBase,totalWidth,totalHeight,detailIndex,dataHandle);
         }
         public static int TerrainData_CUSTOM_INTERNAL_CALL_RemoveTrees(object self,int position,float radius,int prototypeIndex)
         {
-            var tempRetVal =  PInvokeCalls.TerrainData_CUSTOM_INTERNAL_CALL_RemoveTrees(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),position,radius,prototypeIndex);
+            var tempRetVal =  PInvokeCalls.TerrainData_CUSTOM_INTERNAL_CALL_RemoveTrees(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,position,radius,prototypeIndex);
          return  tempRetVal ;
         }
         #endregion
@@ -190,12 +190,12 @@ namespace UnityEngineProxy
 
         public static bool Font_CUSTOM_HasCharacter(object self,char c)
         {
-            var tempRetVal =  PInvokeCalls.Font_CUSTOM_HasCharacter(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),c);
+            var tempRetVal =  PInvokeCalls.Font_CUSTOM_HasCharacter(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,c);
          return  tempRetVal ;
         }
         public static bool Font_CUSTOM_GetCharacterInfo(object self,char ch,int info,int size,int style)
         {
-            var tempRetVal =  PInvokeCalls.Font_CUSTOM_GetCharacterInfo(self != null ? ((UnityEngine.Object)self).m_CachedPtr : new System.IntPtr(0),ch,info,size,style);
+            var tempRetVal =  PInvokeCalls.Font_CUSTOM_GetCharacterInfo(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,ch,info,size,style);
          return  tempRetVal ;
         }
         #endregion
@@ -208,15 +208,15 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe bool TextGenerator_CUSTOM_INTERNAL_CALL_Populate_Internal_cpp(object self,string str,object font,int color,int fontSize,float scaleFactor,float lineSpacing,int style,bool richText,bool resizeTextForBestFit,int resizeTextMinSize,int resizeTextMaxSize,int verticalOverFlow,int horizontalOverflow,bool updateBounds,int anchor,float extentsX,float extentsY,float pivotX,float pivotY,bool generateOutOfBounds)
         {
-            fixed (char* tempPinned_1 = str)
+            fixed (char* strPinned = str)
             {
                 // The handle is taken after pinning, so both stay valid until the native call
                 // returns.
-                long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-                var tempRetVal =  PInvokeCalls.TextGenerator_CUSTOM_INTERNAL_CALL_Populate_Internal_cpp(tempGCHandle_0,new System.IntPtr(tempPinned_1),font != null ? ((UnityEngine.Object)font).m_CachedPtr : new System.IntPtr(0),color,fontSize,scaleFactor,lineSpacing,style,richText,resizeTextForBestFit,resizeTextMinSize,resizeTextMaxSize,verticalOverFlow,horizontalOverflow,updateBounds,anchor,extentsX,extentsY,pivotX,pivotY,generateOutOfBounds);
+                long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+                var tempRetVal =  PInvokeCalls.TextGenerator_CUSTOM_INTERNAL_CALL_Populate_Internal_cpp(selfHandle,new System.IntPtr(strPinned),font != null ? ((UnityEngine.Object)font).m_CachedPtr : IntPtr.Zero,color,fontSize,scaleFactor,lineSpacing,style,richText,resizeTextForBestFit,resizeTextMinSize,resizeTextMaxSize,verticalOverFlow,horizontalOverflow,updateBounds,anchor,extentsX,extentsY,pivotX,pivotY,generateOutOfBounds);
                 // The result is saved before the handle is freed, so the return value is
                 // independent of the release.
-                GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+                GCHandledObjects.FreeGCHandledObject (selfHandle);
                 return  tempRetVal ;
             }
         }
@@ -230,9 +230,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe int NetworkTransport_CUSTOM_ConnectToNetworkPeer(int hostId,string address,int port,int exceptionConnectionId,int relaySlotId,int network,int source,int node,int bytesPerSec,float bucketSizeFactor,int error)
         {
-            fixed (char* tempPinned_1 = address)
+            fixed (char* addressPinned = address)
             {
-                var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_ConnectToNetworkPeer(hostId,new System.IntPtr(tempPinned_1),port,exceptionConnectionId,relaySlotId,network,source,node,bytesPerSec,bucketSizeFactor,error);
+                var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_ConnectToNetworkPeer(hostId,new System.IntPtr(addressPinned),port,exceptionConnectionId,relaySlotId,network,source,node,bytesPerSec,bucketSizeFactor,error);
                 return  tempRetVal ;
             }
         }
@@ -251,8 +251,8 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool NetworkTransport_CUSTOM_StartSendMulticast(int hostId,int channelId,object buffer,int size,int error)
         {
-            long tempGCHandle_3 =  GCHandledObjects.ArrayToGCHandle(buffer);
-            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_StartSendMulticast(hostId,channelId,tempGCHandle_3,size,error);
+            long bufferHandle =  GCHandledObjects.ArrayToGCHandle(buffer);
+            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_StartSendMulticast(hostId,channelId,bufferHandle,size,error);
             return  tempRetVal ;
         }
         /// <summary>
@@ -261,11 +261,11 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe int NetworkTransport_CUSTOM_AddHostWrapper(object topologyInt,string ip,int port,int minTimeout,int maxTimeout)
         {
-            fixed (char* tempPinned_1 = ip)
+            fixed (char* ipPinned = ip)
             {
-                long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(topologyInt);
-                var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_AddHostWrapper(tempGCHandle_0,new System.IntPtr(tempPinned_1),port,minTimeout,maxTimeout);
-                GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+                long topologyIntHandle =  GCHandledObjects.ObjectToGCHandle(topologyInt);
+                var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_AddHostWrapper(topologyIntHandle,new System.IntPtr(ipPinned),port,minTimeout,maxTimeout);
+                GCHandledObjects.FreeGCHandledObject (topologyIntHandle);
                 return  tempRetVal ;
             }
         }
@@ -275,9 +275,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static int NetworkTransport_CUSTOM_AddHostWrapperWithoutIp(object topologyInt,int port,int minTimeout,int maxTimeout)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(topologyInt);
-            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_AddHostWrapperWithoutIp(tempGCHandle_0,port,minTimeout,maxTimeout);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long topologyIntHandle =  GCHandledObjects.ObjectToGCHandle(topologyInt);
+            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_AddHostWrapperWithoutIp(topologyIntHandle,port,minTimeout,maxTimeout);
+         GCHandledObjects.FreeGCHandledObject (topologyIntHandle);
             return  tempRetVal ;
         }
         /// <summary>
@@ -285,9 +285,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe int NetworkTransport_CUSTOM_Connect(int hostId,string address,int port,int exeptionConnectionId,int error)
         {
-            fixed (char* tempPinned_1 = address)
+            fixed (char* addressPinned = address)
             {
-                var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_Connect(hostId,new System.IntPtr(tempPinned_1),port,exeptionConnectionId,error);
+                var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_Connect(hostId,new System.IntPtr(addressPinned),port,exeptionConnectionId,error);
                 return  tempRetVal ;
             }
         }
@@ -305,11 +305,11 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe int NetworkTransport_CUSTOM_ConnectWithSimulator(int hostId,string address,int port,int exeptionConnectionId,int error,object conf)
         {
-            fixed (char* tempPinned_1 = address)
+            fixed (char* addressPinned = address)
             {
-                long tempGCHandle_5 =  GCHandledObjects.ObjectToGCHandle(conf);
-                var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_ConnectWithSimulator(hostId,new System.IntPtr(tempPinned_1),port,exeptionConnectionId,error,tempGCHandle_5);
-                GCHandledObjects.FreeGCHandledObject (tempGCHandle_5);
+                long confHandle =  GCHandledObjects.ObjectToGCHandle(conf);
+                var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_ConnectWithSimulator(hostId,new System.IntPtr(addressPinned),port,exeptionConnectionId,error,confHandle);
+                GCHandledObjects.FreeGCHandledObject (confHandle);
                 return  tempRetVal ;
             }
         }
@@ -318,8 +318,8 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool NetworkTransport_CUSTOM_Send(int hostId,int connectionId,int channelId,object buffer,int size,int error)
         {
-            long tempGCHandle_3 =  GCHandledObjects.ArrayToGCHandle(buffer);
-            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_Send(hostId,connectionId,channelId,tempGCHandle_3,size,error);
+            long bufferHandle =  GCHandledObjects.ArrayToGCHandle(buffer);
+            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_Send(hostId,connectionId,channelId,bufferHandle,size,error);
             return  tempRetVal ;
         }
         /// <summary>
@@ -328,14 +328,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static int NetworkTransport_CUSTOM_Receive(int hostId,int connectionId,int channelId,object buffer,int bufferSize,int receivedSize,int error)
         {
-            long tempGCHandle_3 =  GCHandledObjects.ArrayToGCHandle(buffer);
-            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_Receive(hostId,connectionId,channelId,tempGCHandle_3,bufferSize,receivedSize,error);
+            long bufferHandle =  GCHandledObjects.ArrayToGCHandle(buffer);
+            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_Receive(hostId,connectionId,channelId,bufferHandle,bufferSize,receivedSize,error);
             return  tempRetVal ;
         }
         public static int NetworkTransport_CUSTOM_ReceiveFromHost(int hostId,int connectionId,int channelId,object buffer,int bufferSize,int receivedSize,int error)
         {
-            long tempGCHandle_3 =  GCHandledObjects.ArrayToGCHandle(buffer);
-            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_ReceiveFromHost(hostId,connectionId,channelId,tempGCHandle_3,bufferSize,receivedSize,error);
+            long bufferHandle =  GCHandledObjects.ArrayToGCHandle(buffer);
+            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_ReceiveFromHost(hostId,connectionId,channelId,bufferHandle,bufferSize,receivedSize,error);
             return  tempRetVal ;
         }
         /// <summary>
@@ -344,8 +344,8 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool NetworkTransport_CUSTOM_StartBroadcastDiscovery(int hostId,int broadcastPort,int key,int version,int subversion,object buffer,int size,int timeout,int error)
         {
-            long tempGCHandle_5 =  GCHandledObjects.ArrayToGCHandle(buffer);
-            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_StartBroadcastDiscovery(hostId,broadcastPort,key,version,subversion,tempGCHandle_5,size,timeout,error);
+            long bufferHandle =  GCHandledObjects.ArrayToGCHandle(buffer);
+            var tempRetVal =  PInvokeCalls.NetworkTransport_CUSTOM_StartBroadcastDiscovery(hostId,broadcastPort,key,version,subversion,bufferHandle,size,timeout,error);
             return  tempRetVal ;
         }
         /// <summary>
@@ -366,9 +366,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ConnectionSimulatorConfig_CUSTOM_ConnectionSimulatorConfig(object self,int outMinDelay,int outAvgDelay,int inMinDelay,int inAvgDelay,float packetLossPercentage)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionSimulatorConfig_CUSTOM_ConnectionSimulatorConfig(tempGCHandle_0,outMinDelay,outAvgDelay,inMinDelay,inAvgDelay,packetLossPercentage);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionSimulatorConfig_CUSTOM_ConnectionSimulatorConfig(selfHandle,outMinDelay,outAvgDelay,inMinDelay,inAvgDelay,packetLossPercentage);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         #endregion
         
@@ -380,9 +380,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static byte ConnectionConfigInternal_CUSTOM_AddChannel(object self,int paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-            var tempRetVal =  PInvokeCalls.ConnectionConfigInternal_CUSTOM_AddChannel(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+            var tempRetVal =  PInvokeCalls.ConnectionConfigInternal_CUSTOM_AddChannel(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
          return  tempRetVal ;
         }
         /// <summary>
@@ -391,51 +391,51 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ConnectionConfigInternal_CUSTOM_InitResendTimeout(object self,uint paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitResendTimeout(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitResendTimeout(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         public static void ConnectionConfigInternal_CUSTOM_InitDisconnectTimeout(object self,uint paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitDisconnectTimeout(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitDisconnectTimeout(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         public static void ConnectionConfigInternal_CUSTOM_InitConnectTimeout(object self,uint paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitConnectTimeout(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitConnectTimeout(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         public static void ConnectionConfigInternal_CUSTOM_InitMinUpdateTimeout(object self,uint paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMinUpdateTimeout(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMinUpdateTimeout(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         public static void ConnectionConfigInternal_CUSTOM_InitPingTimeout(object self,uint paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitPingTimeout(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitPingTimeout(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         public static void ConnectionConfigInternal_CUSTOM_InitReducedPingTimeout(object self,uint paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitReducedPingTimeout(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitReducedPingTimeout(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         public static void ConnectionConfigInternal_CUSTOM_InitAllCostTimeout(object self,uint paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitAllCostTimeout(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitAllCostTimeout(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         public static void ConnectionConfigInternal_CUSTOM_InitAckDelay(object self,uint paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitAckDelay(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitAckDelay(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         #endregion
         
@@ -446,9 +446,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GlobalConfigInternal_CUSTOM_InitThreadAwakeTimeout(object self,uint ms)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.GlobalConfigInternal_CUSTOM_InitThreadAwakeTimeout(tempGCHandle_0,ms);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.GlobalConfigInternal_CUSTOM_InitThreadAwakeTimeout(selfHandle,ms);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         /// <summary>
         /// The byte-valued settings limit the accepted range to 0 to 255, because callers cannot
@@ -456,30 +456,30 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ConnectionConfigInternal_CUSTOM_InitNetworkDropThreshold(object self,byte paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitNetworkDropThreshold(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitNetworkDropThreshold(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         public static void ConnectionConfigInternal_CUSTOM_InitOverflowDropThreshold(object self,byte paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitOverflowDropThreshold(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitOverflowDropThreshold(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         public static void ConnectionConfigInternal_CUSTOM_InitMaxConnectionAttempt(object self,byte paramValue)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxConnectionAttempt(tempGCHandle_0,paramValue);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.ConnectionConfigInternal_CUSTOM_InitMaxConnectionAttempt(selfHandle,paramValue);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         /// <summary>
         /// model is forwarded as a byte without any range check here.
         /// </summary>
         public static void GlobalConfigInternal_CUSTOM_InitReactorModel(object self,byte model)
         {
-            long tempGCHandle_0 =  GCHandledObjects.ObjectToGCHandle(self);
-             PInvokeCalls.GlobalConfigInternal_CUSTOM_InitReactorModel(tempGCHandle_0,model);
-         GCHandledObjects.FreeGCHandledObject (tempGCHandle_0);
+            long selfHandle =  GCHandledObjects.ObjectToGCHandle(self);
+             PInvokeCalls.GlobalConfigInternal_CUSTOM_InitReactorModel(selfHandle,model);
+         GCHandledObjects.FreeGCHandledObject (selfHandle);
         }
         #endregion
     }

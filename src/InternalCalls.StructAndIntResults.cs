@@ -301,192 +301,192 @@ namespace UnityEngineProxy
         {
             // A handle is taken so native code can refer to the managed object while it stays
             // reachable for the call. The long is the handle value, not an address.
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             // The int comes back as the native side produced it. No range or error check is made
             // here.
-            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropLeft(T0);
+            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropLeft(selfHandle);
             // The handle is freed before returning so that each call takes exactly one handle and
             // releases exactly one.
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int RectOffset_Get_Custom_PropRight(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropRight(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropRight(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int RectOffset_Get_Custom_PropTop(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropTop(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropTop(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int RectOffset_Get_Custom_PropBottom(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropBottom(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropBottom(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int RectOffset_Get_Custom_PropHorizontal(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropHorizontal(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropHorizontal(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int RectOffset_Get_Custom_PropVertical(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropVertical(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.RectOffset_Get_Custom_PropVertical(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int GUIStyle_Get_Custom_PropImagePosition(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.GUIStyle_Get_Custom_PropImagePosition(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.GUIStyle_Get_Custom_PropImagePosition(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int GUIStyle_Get_Custom_PropAlignment(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.GUIStyle_Get_Custom_PropAlignment(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.GUIStyle_Get_Custom_PropAlignment(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int GUIStyle_Get_Custom_PropClipping(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.GUIStyle_Get_Custom_PropClipping(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.GUIStyle_Get_Custom_PropClipping(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int GUIStyle_Get_Custom_PropFontSize(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.GUIStyle_Get_Custom_PropFontSize(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.GUIStyle_Get_Custom_PropFontSize(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int GUIStyle_Get_Custom_PropFontStyle(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.GUIStyle_Get_Custom_PropFontStyle(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.GUIStyle_Get_Custom_PropFontStyle(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int Event_Get_Custom_PropRawType(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.Event_Get_Custom_PropRawType(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.Event_Get_Custom_PropRawType(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int Event_Get_Custom_PropType(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.Event_Get_Custom_PropType(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.Event_Get_Custom_PropType(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int Event_Get_Custom_PropButton(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.Event_Get_Custom_PropButton(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.Event_Get_Custom_PropButton(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int Event_Get_Custom_PropModifiers(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.Event_Get_Custom_PropModifiers(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.Event_Get_Custom_PropModifiers(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int Event_Get_Custom_PropClickCount(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.Event_Get_Custom_PropClickCount(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.Event_Get_Custom_PropClickCount(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int Event_Get_Custom_PropKeyCode(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.Event_Get_Custom_PropKeyCode(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.Event_Get_Custom_PropKeyCode(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int CommandBuffer_Get_Custom_PropSizeInBytes(object self)
         {
             // Same handle-per-call pattern. The size is passed back unchanged as an int.
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.CommandBuffer_Get_Custom_PropSizeInBytes(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.CommandBuffer_Get_Custom_PropSizeInBytes(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int WWW_Get_Custom_PropSize(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.WWW_Get_Custom_PropSize(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.WWW_Get_Custom_PropSize(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int WWW_CUSTOM_GetError(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             // The error is returned as an int the way the native side gives it. This method gives
             // it no meaning of its own.
-            int t_return = PInvokeCalls.WWW_CUSTOM_GetError(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            int t_return = PInvokeCalls.WWW_CUSTOM_GetError(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int WWW_Get_Custom_PropBytesDownloaded(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.WWW_Get_Custom_PropBytesDownloaded(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.WWW_Get_Custom_PropBytesDownloaded(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int WWW_Get_Custom_PropThreadPriority(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.WWW_Get_Custom_PropThreadPriority(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.WWW_Get_Custom_PropThreadPriority(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int AsyncOperation_Get_Custom_PropPriority(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.AsyncOperation_Get_Custom_PropPriority(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.AsyncOperation_Get_Custom_PropPriority(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
@@ -499,147 +499,147 @@ namespace UnityEngineProxy
 		
         public static int ComputeBuffer_Get_Custom_PropCount(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.ComputeBuffer_Get_Custom_PropCount(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.ComputeBuffer_Get_Custom_PropCount(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int ComputeBuffer_Get_Custom_PropStride(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.ComputeBuffer_Get_Custom_PropStride(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.ComputeBuffer_Get_Custom_PropStride(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int LocationService_Get_Custom_PropStatus(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.LocationService_Get_Custom_PropStatus(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.LocationService_Get_Custom_PropStatus(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int WheelHit_CUSTOM_GetColliderHandle(object collider)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider);
+            long colliderHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(collider);
             // The collider goes across through a temporary handle, and the int that comes back is
             // passed through.
-            int t_return = PInvokeCalls.WheelHit_CUSTOM_GetColliderHandle(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            int t_return = PInvokeCalls.WheelHit_CUSTOM_GetColliderHandle(colliderHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(colliderHandle);
             return t_return;
         }
 		
         public static int Collider2D_Get_Custom_PropShapeCount(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.Collider2D_Get_Custom_PropShapeCount(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.Collider2D_Get_Custom_PropShapeCount(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int Collider2D_Get_Custom_PropErrorState(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.Collider2D_Get_Custom_PropErrorState(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.Collider2D_Get_Custom_PropErrorState(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int NavMeshPath_Get_Custom_PropStatus(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.NavMeshPath_Get_Custom_PropStatus(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.NavMeshPath_Get_Custom_PropStatus(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int AnimationCurve_Get_Custom_PropLength(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.AnimationCurve_Get_Custom_PropLength(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.AnimationCurve_Get_Custom_PropLength(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int AnimationCurve_Get_Custom_PropPreWrapMode(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.AnimationCurve_Get_Custom_PropPreWrapMode(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.AnimationCurve_Get_Custom_PropPreWrapMode(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int AnimationCurve_Get_Custom_PropPostWrapMode(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.AnimationCurve_Get_Custom_PropPostWrapMode(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.AnimationCurve_Get_Custom_PropPostWrapMode(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int AnimationState_Get_Custom_PropWrapMode(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.AnimationState_Get_Custom_PropWrapMode(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.AnimationState_Get_Custom_PropWrapMode(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int AnimationState_Get_Custom_PropLayer(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.AnimationState_Get_Custom_PropLayer(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.AnimationState_Get_Custom_PropLayer(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int AnimationState_Get_Custom_PropBlendMode(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.AnimationState_Get_Custom_PropBlendMode(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.AnimationState_Get_Custom_PropBlendMode(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int TextGenerator_Get_Custom_PropVertexCount(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.TextGenerator_Get_Custom_PropVertexCount(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.TextGenerator_Get_Custom_PropVertexCount(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int TextGenerator_Get_Custom_PropCharacterCount(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.TextGenerator_Get_Custom_PropCharacterCount(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.TextGenerator_Get_Custom_PropCharacterCount(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int TextGenerator_Get_Custom_PropLineCount(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.TextGenerator_Get_Custom_PropLineCount(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.TextGenerator_Get_Custom_PropLineCount(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int TextGenerator_Get_Custom_PropFontSizeUsedForBestFit(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.TextGenerator_Get_Custom_PropFontSizeUsedForBestFit(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.TextGenerator_Get_Custom_PropFontSizeUsedForBestFit(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
         public static int ConnectionConfigInternal_Get_Custom_PropChannelSize(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.ConnectionConfigInternal_Get_Custom_PropChannelSize(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.ConnectionConfigInternal_Get_Custom_PropChannelSize(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
@@ -648,9 +648,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static object GUIStyle_Get_Custom_PropName(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            object t_return = PInvokeCalls.GUIStyle_Get_Custom_PropName(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            object t_return = PInvokeCalls.GUIStyle_Get_Custom_PropName(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             // A null from native code is turned into an empty string, so callers never get null
             // from this getter.
             return t_return == null ? "" : t_return;
@@ -658,54 +658,54 @@ namespace UnityEngineProxy
 		
         public static object TouchScreenKeyboard_Get_Custom_PropText(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            object t_return = PInvokeCalls.TouchScreenKeyboard_Get_Custom_PropText(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            object t_return = PInvokeCalls.TouchScreenKeyboard_Get_Custom_PropText(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             // Null becomes "" here too, so keyboard text reads as empty rather than null.
             return t_return == null ? "" : t_return;
         }
 		
         public static object Event_Get_Custom_PropCommandName(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            object t_return = PInvokeCalls.Event_Get_Custom_PropCommandName(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            object t_return = PInvokeCalls.Event_Get_Custom_PropCommandName(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             // Null becomes "", so an event with no command name gives an empty string.
             return t_return == null ? "" : t_return;
         }
 		
         public static object CommandBuffer_Get_Custom_PropName(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            object t_return = PInvokeCalls.CommandBuffer_Get_Custom_PropName(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            object t_return = PInvokeCalls.CommandBuffer_Get_Custom_PropName(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             // Null becomes "".
             return t_return == null ? "" : t_return;
         }
 		
         public static object WWW_Get_Custom_PropResponseHeadersString(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            object t_return = PInvokeCalls.WWW_Get_Custom_PropResponseHeadersString(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            object t_return = PInvokeCalls.WWW_Get_Custom_PropResponseHeadersString(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             // Null becomes "", so a missing header block reads as empty text.
             return t_return == null ? "" : t_return;
         }
 		
         public static object WWW_Get_Custom_PropUrl(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            object t_return = PInvokeCalls.WWW_Get_Custom_PropUrl(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            object t_return = PInvokeCalls.WWW_Get_Custom_PropUrl(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             // Null becomes "".
             return t_return == null ? "" : t_return;
         }
 		
         public static object AnimationState_Get_Custom_PropName(object self)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            object t_return = PInvokeCalls.AnimationState_Get_Custom_PropName(T0);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            object t_return = PInvokeCalls.AnimationState_Get_Custom_PropName(selfHandle);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             // Null becomes "".
             return t_return == null ? "" : t_return;
         }
@@ -716,9 +716,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static int GUIStyle_CUSTOM_GetStyleStatePtr(object self, int idx)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.GUIStyle_CUSTOM_GetStyleStatePtr(T0, idx);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.GUIStyle_CUSTOM_GetStyleStatePtr(selfHandle, idx);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
@@ -727,9 +727,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static int GUIStyle_CUSTOM_GetRectOffsetPtr(object self, int idx)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.GUIStyle_CUSTOM_GetRectOffsetPtr(T0, idx);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.GUIStyle_CUSTOM_GetRectOffsetPtr(selfHandle, idx);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
@@ -738,9 +738,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static int Event_CUSTOM_GetTypeForControl(object self, int controlID)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.Event_CUSTOM_GetTypeForControl(T0, controlID);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.Event_CUSTOM_GetTypeForControl(selfHandle, controlID);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
@@ -750,9 +750,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static int AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_Internal(object self, int key)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_Internal(T0, key);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.AnimationCurve_CUSTOM_INTERNAL_CALL_AddKey_Internal(selfHandle, key);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
@@ -762,9 +762,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static int NetworkTransport_CUSTOM_AddWsHostWrapperWithoutIp(object topologyInt, int port)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(topologyInt);
-            int t_return = PInvokeCalls.NetworkTransport_CUSTOM_AddWsHostWrapperWithoutIp(T0, port);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long topologyIntHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(topologyInt);
+            int t_return = PInvokeCalls.NetworkTransport_CUSTOM_AddWsHostWrapperWithoutIp(topologyIntHandle, port);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(topologyIntHandle);
             return t_return;
         }
 		
@@ -773,9 +773,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static int ConnectionConfigInternal_CUSTOM_GetChannel(object self, int i)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            int t_return = PInvokeCalls.ConnectionConfigInternal_CUSTOM_GetChannel(T0, i);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            int t_return = PInvokeCalls.ConnectionConfigInternal_CUSTOM_GetChannel(selfHandle, i);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
             return t_return;
         }
 		
@@ -785,60 +785,60 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIStyle_Set_Custom_PropWordWrap(object self, bool paramValue)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_Set_Custom_PropWordWrap(T0, paramValue);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_Set_Custom_PropWordWrap(selfHandle, paramValue);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
 		
         public static void GUIStyle_Set_Custom_PropStretchWidth(object self, bool paramValue)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_Set_Custom_PropStretchWidth(T0, paramValue);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_Set_Custom_PropStretchWidth(selfHandle, paramValue);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
 		
         public static void GUIStyle_Set_Custom_PropStretchHeight(object self, bool paramValue)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_Set_Custom_PropStretchHeight(T0, paramValue);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_Set_Custom_PropStretchHeight(selfHandle, paramValue);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
 		
         public static void GUIStyle_Set_Custom_PropRichText(object self, bool paramValue)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.GUIStyle_Set_Custom_PropRichText(T0, paramValue);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.GUIStyle_Set_Custom_PropRichText(selfHandle, paramValue);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
 		
         public static void TouchScreenKeyboard_Set_Custom_PropActive(object self, bool paramValue)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.TouchScreenKeyboard_Set_Custom_PropActive(T0, paramValue);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.TouchScreenKeyboard_Set_Custom_PropActive(selfHandle, paramValue);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
 		
         public static void WWW_CUSTOM_DestroyWWW(object self, bool cancel)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
             // The cancel flag is forwarded unchanged. The handle taken for this call is freed
             // right after it.
-            PInvokeCalls.WWW_CUSTOM_DestroyWWW(T0, cancel);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            PInvokeCalls.WWW_CUSTOM_DestroyWWW(selfHandle, cancel);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
 		
         public static void AsyncOperation_Set_Custom_PropAllowSceneActivation(object self, bool paramValue)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.AsyncOperation_Set_Custom_PropAllowSceneActivation(T0, paramValue);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.AsyncOperation_Set_Custom_PropAllowSceneActivation(selfHandle, paramValue);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
 		
         public static void Compass_Set_Custom_PropEnabled(object self, bool paramValue)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
-            PInvokeCalls.Compass_Set_Custom_PropEnabled(T0, paramValue);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long selfHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(self);
+            PInvokeCalls.Compass_Set_Custom_PropEnabled(selfHandle, paramValue);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(selfHandle);
         }
 		
         /// <summary>
@@ -847,9 +847,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Application_CUSTOM_InternalInvokeOnAppThread(object item, bool waitUntilDone)
         {
-            long T0 = WinRTBridge.GCHandledObjects.ObjectToGCHandle(item);
-            PInvokeCalls.Application_CUSTOM_InternalInvokeOnAppThread(T0, waitUntilDone);
-            WinRTBridge.GCHandledObjects.FreeGCHandledObject(T0);
+            long itemHandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(item);
+            PInvokeCalls.Application_CUSTOM_InternalInvokeOnAppThread(itemHandle, waitUntilDone);
+            WinRTBridge.GCHandledObjects.FreeGCHandledObject(itemHandle);
         }
     }
 }
