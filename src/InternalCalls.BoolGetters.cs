@@ -18,23 +18,17 @@ namespace UnityEngineProxy
 
         public static bool Application_Get_Custom_PropSubmitAnalytics()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Application_Get_Custom_PropSubmitAnalytics();
-            return ret;
+            return PInvokeCalls.Application_Get_Custom_PropSubmitAnalytics();
         }
 
         public static bool Debug_Get_Custom_PropDeveloperConsoleVisible()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Debug_Get_Custom_PropDeveloperConsoleVisible();
-            return ret;
+            return PInvokeCalls.Debug_Get_Custom_PropDeveloperConsoleVisible();
         }
 
         public static bool Debug_Get_Custom_PropIsDebugBuild()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Debug_Get_Custom_PropIsDebugBuild();
-            return ret;
+            return PInvokeCalls.Debug_Get_Custom_PropIsDebugBuild();
         }
 
         public static bool Display_CUSTOM_MultiDisplayLicenseImpl()
@@ -46,86 +40,62 @@ namespace UnityEngineProxy
 
         public static bool Input_Get_Custom_PropCompensateSensors()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_Get_Custom_PropCompensateSensors();
-            return ret;
+            return PInvokeCalls.Input_Get_Custom_PropCompensateSensors();
         }
 
         public static bool Input_Get_Custom_PropIsGyroAvailable()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_Get_Custom_PropIsGyroAvailable();
-            return ret;
+            return PInvokeCalls.Input_Get_Custom_PropIsGyroAvailable();
         }
 
         public static bool Input_Get_Custom_PropMousePresent()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_Get_Custom_PropMousePresent();
-            return ret;
+            return PInvokeCalls.Input_Get_Custom_PropMousePresent();
         }
 
         public static bool Input_Get_Custom_PropSimulateMouseWithTouches()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_Get_Custom_PropSimulateMouseWithTouches();
-            return ret;
+            return PInvokeCalls.Input_Get_Custom_PropSimulateMouseWithTouches();
         }
 
         public static bool Input_Get_Custom_PropAnyKey()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_Get_Custom_PropAnyKey();
-            return ret;
+            return PInvokeCalls.Input_Get_Custom_PropAnyKey();
         }
 
         public static bool Input_Get_Custom_PropAnyKeyDown()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_Get_Custom_PropAnyKeyDown();
-            return ret;
+            return PInvokeCalls.Input_Get_Custom_PropAnyKeyDown();
         }
 
         public static bool Input_Get_Custom_PropEatKeyPressOnTextFieldFocus()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_Get_Custom_PropEatKeyPressOnTextFieldFocus();
-            return ret;
+            return PInvokeCalls.Input_Get_Custom_PropEatKeyPressOnTextFieldFocus();
         }
 
         public static bool Input_Get_Custom_PropTouchSupported()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_Get_Custom_PropTouchSupported();
-            return ret;
+            return PInvokeCalls.Input_Get_Custom_PropTouchSupported();
         }
 
         public static bool Input_Get_Custom_PropMultiTouchEnabled()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_Get_Custom_PropMultiTouchEnabled();
-            return ret;
+            return PInvokeCalls.Input_Get_Custom_PropMultiTouchEnabled();
         }
 
         public static bool Input_Get_Custom_PropImeIsSelected()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_Get_Custom_PropImeIsSelected();
-            return ret;
+            return PInvokeCalls.Input_Get_Custom_PropImeIsSelected();
         }
 
         public static bool Application_CUSTOM_RunningOnAppThread()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Application_CUSTOM_RunningOnAppThread();
-            return ret;
+            return PInvokeCalls.Application_CUSTOM_RunningOnAppThread();
         }
 
         public static bool Application_CUSTOM_RunningOnUIThread()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Application_CUSTOM_RunningOnUIThread();
-            return ret;
+            return PInvokeCalls.Application_CUSTOM_RunningOnUIThread();
         }
 
         public static bool LicenseInformation_Get_Custom_PropIsOnAppTrial()
@@ -137,93 +107,67 @@ namespace UnityEngineProxy
 
         public static bool DynamicGI_Get_Custom_PropSynchronousMode()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.DynamicGI_Get_Custom_PropSynchronousMode();
-            return ret;
+            return PInvokeCalls.DynamicGI_Get_Custom_PropSynchronousMode();
         }
 
         public static bool GIDebugVisualisation_Get_Custom_PropCycleMode()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.GIDebugVisualisation_Get_Custom_PropCycleMode();
-            return ret;
+            return PInvokeCalls.GIDebugVisualisation_Get_Custom_PropCycleMode();
         }
 
         public static bool GIDebugVisualisation_Get_Custom_PropPauseCycleMode()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.GIDebugVisualisation_Get_Custom_PropPauseCycleMode();
-            return ret;
+            return PInvokeCalls.GIDebugVisualisation_Get_Custom_PropPauseCycleMode();
         }
 
         public static bool Physics2D_Get_Custom_PropRaycastsHitTriggers()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Physics2D_Get_Custom_PropRaycastsHitTriggers();
-            return ret;
+            return PInvokeCalls.Physics2D_Get_Custom_PropRaycastsHitTriggers();
         }
 
         public static bool Physics2D_Get_Custom_PropRaycastsStartInColliders()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Physics2D_Get_Custom_PropRaycastsStartInColliders();
-            return ret;
+            return PInvokeCalls.Physics2D_Get_Custom_PropRaycastsStartInColliders();
         }
 
         public static bool Physics2D_Get_Custom_PropDeleteStopsCallbacks()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Physics2D_Get_Custom_PropDeleteStopsCallbacks();
-            return ret;
+            return PInvokeCalls.Physics2D_Get_Custom_PropDeleteStopsCallbacks();
         }
 
         public static bool Physics2D_Get_Custom_PropChangeStopsCallbacks()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Physics2D_Get_Custom_PropChangeStopsCallbacks();
-            return ret;
+            return PInvokeCalls.Physics2D_Get_Custom_PropChangeStopsCallbacks();
         }
 
         public static bool AudioListener_Get_Custom_PropPause()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.AudioListener_Get_Custom_PropPause();
-            return ret;
+            return PInvokeCalls.AudioListener_Get_Custom_PropPause();
         }
 
         public static bool NetworkTransport_Get_Custom_PropIsStarted()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.NetworkTransport_Get_Custom_PropIsStarted();
-            return ret;
+            return PInvokeCalls.NetworkTransport_Get_Custom_PropIsStarted();
         }
 
         public static bool NetworkTransport_CUSTOM_IsBroadcastDiscoveryRunning()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.NetworkTransport_CUSTOM_IsBroadcastDiscoveryRunning();
-            return ret;
+            return PInvokeCalls.NetworkTransport_CUSTOM_IsBroadcastDiscoveryRunning();
         }
 
         public static bool VRSettings_Get_Custom_PropEnabled()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.VRSettings_Get_Custom_PropEnabled();
-            return ret;
+            return PInvokeCalls.VRSettings_Get_Custom_PropEnabled();
         }
 
         public static bool VRSettings_Get_Custom_PropShowDeviceView()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.VRSettings_Get_Custom_PropShowDeviceView();
-            return ret;
+            return PInvokeCalls.VRSettings_Get_Custom_PropShowDeviceView();
         }
 
         public static bool VRDevice_Get_Custom_PropIsPresent()
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.VRDevice_Get_Custom_PropIsPresent();
-            return ret;
+            return PInvokeCalls.VRDevice_Get_Custom_PropIsPresent();
         }
 
         /// <summary>
@@ -232,16 +176,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool SystemInfo_CUSTOM_SupportsRenderTextureFormat(int format)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.SystemInfo_CUSTOM_SupportsRenderTextureFormat(format);
-            return ret;
+            return PInvokeCalls.SystemInfo_CUSTOM_SupportsRenderTextureFormat(format);
         }
 
         public static bool SystemInfo_CUSTOM_SupportsTextureFormat(int format)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.SystemInfo_CUSTOM_SupportsTextureFormat(format);
-            return ret;
+            return PInvokeCalls.SystemInfo_CUSTOM_SupportsTextureFormat(format);
         }
 
         /// <summary>
@@ -270,151 +210,109 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool OcclusionPortal_Get_Custom_PropOpen(object self)
         {
-            bool ret = default(bool);
             // m_CachedPtr is read at the moment of the call. If the native object is gone, the
             // value sent is whatever the managed wrapper still holds.
-            ret = PInvokeCalls.OcclusionPortal_Get_Custom_PropOpen(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.OcclusionPortal_Get_Custom_PropOpen(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Mesh_Get_Custom_PropIsReadable(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Mesh_Get_Custom_PropIsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Mesh_Get_Custom_PropIsReadable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Mesh_Get_Custom_PropCanAccess(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Mesh_Get_Custom_PropCanAccess(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Mesh_Get_Custom_PropCanAccess(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreen(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreen(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.SkinnedMeshRenderer_Get_Custom_PropUpdateWhenOffscreen(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Renderer_Get_Custom_PropIsPartOfStaticBatch(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Renderer_Get_Custom_PropIsPartOfStaticBatch(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Renderer_Get_Custom_PropIsPartOfStaticBatch(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Renderer_Get_Custom_PropEnabled(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Renderer_Get_Custom_PropEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Renderer_Get_Custom_PropEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Renderer_Get_Custom_PropCastShadows(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Renderer_Get_Custom_PropCastShadows(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Renderer_Get_Custom_PropCastShadows(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Renderer_Get_Custom_PropReceiveShadows(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Renderer_Get_Custom_PropReceiveShadows(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Renderer_Get_Custom_PropReceiveShadows(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Renderer_Get_Custom_PropIsVisible(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Renderer_Get_Custom_PropIsVisible(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Renderer_Get_Custom_PropIsVisible(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Renderer_Get_Custom_PropUseLightProbes(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Renderer_Get_Custom_PropUseLightProbes(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Renderer_Get_Custom_PropUseLightProbes(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Projector_Get_Custom_PropOrthographic(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Projector_Get_Custom_PropOrthographic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Projector_Get_Custom_PropOrthographic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool TrailRenderer_Get_Custom_PropAutodestruct(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.TrailRenderer_Get_Custom_PropAutodestruct(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.TrailRenderer_Get_Custom_PropAutodestruct(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool LineRenderer_Get_Custom_PropUseWorldSpace(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.LineRenderer_Get_Custom_PropUseWorldSpace(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.LineRenderer_Get_Custom_PropUseWorldSpace(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool SparseTexture_Get_Custom_PropIsCreated(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.SparseTexture_Get_Custom_PropIsCreated(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.SparseTexture_Get_Custom_PropIsCreated(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool RenderTexture_Get_Custom_PropIsPowerOfTwo(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.RenderTexture_Get_Custom_PropIsPowerOfTwo(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.RenderTexture_Get_Custom_PropIsPowerOfTwo(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool RenderTexture_Get_Custom_PropSRGB(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.RenderTexture_Get_Custom_PropSRGB(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.RenderTexture_Get_Custom_PropSRGB(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool RenderTexture_Get_Custom_PropUseMipMap(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.RenderTexture_Get_Custom_PropUseMipMap(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.RenderTexture_Get_Custom_PropUseMipMap(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool RenderTexture_Get_Custom_PropGenerateMips(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.RenderTexture_Get_Custom_PropGenerateMips(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.RenderTexture_Get_Custom_PropGenerateMips(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool RenderTexture_Get_Custom_PropIsCubemap(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.RenderTexture_Get_Custom_PropIsCubemap(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.RenderTexture_Get_Custom_PropIsCubemap(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool RenderTexture_Get_Custom_PropIsVolume(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.RenderTexture_Get_Custom_PropIsVolume(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.RenderTexture_Get_Custom_PropIsVolume(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool RenderTexture_Get_Custom_PropEnableRandomWrite(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.RenderTexture_Get_Custom_PropEnableRandomWrite(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.RenderTexture_Get_Custom_PropEnableRandomWrite(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -423,16 +321,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool RenderTexture_CUSTOM_INTERNAL_CALL_Create(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.RenderTexture_CUSTOM_INTERNAL_CALL_Create(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.RenderTexture_CUSTOM_INTERNAL_CALL_Create(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool RenderTexture_CUSTOM_INTERNAL_CALL_IsCreated(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.RenderTexture_CUSTOM_INTERNAL_CALL_IsCreated(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.RenderTexture_CUSTOM_INTERNAL_CALL_IsCreated(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -440,37 +334,27 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool RenderTexture_CUSTOM_SupportsStencil(object rt)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.RenderTexture_CUSTOM_SupportsStencil(rt != null ? ((UnityEngine.Object)rt).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.RenderTexture_CUSTOM_SupportsStencil(rt != null ? ((UnityEngine.Object)rt).m_CachedPtr : 0);
         }
 
         public static bool ReflectionProbe_Get_Custom_PropHdr(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropHdr(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.ReflectionProbe_Get_Custom_PropHdr(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool ReflectionProbe_Get_Custom_PropBoxProjection(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.ReflectionProbe_Get_Custom_PropBoxProjection(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.ReflectionProbe_Get_Custom_PropBoxProjection(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool LODGroup_Get_Custom_PropAnimateCrossFading(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.LODGroup_Get_Custom_PropAnimateCrossFading(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.LODGroup_Get_Custom_PropAnimateCrossFading(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool LODGroup_Get_Custom_PropEnabled(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.LODGroup_Get_Custom_PropEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.LODGroup_Get_Custom_PropEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         
         /// <summary>
@@ -478,9 +362,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool TouchScreenKeyboard_CUSTOM_IsSupported(int platform)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.TouchScreenKeyboard_CUSTOM_IsSupported(platform);
-            return ret;
+            return PInvokeCalls.TouchScreenKeyboard_CUSTOM_IsSupported(platform);
         }
 
         /// <summary>
@@ -488,9 +370,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Matrix4x4_Get_Custom_PropIsIdentity(int self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Matrix4x4_Get_Custom_PropIsIdentity(self);
-            return ret;
+            return PInvokeCalls.Matrix4x4_Get_Custom_PropIsIdentity(self);
         }
 
         /// <summary>
@@ -498,16 +378,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Mathf_CUSTOM_IsPowerOfTwo(int paramValue)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Mathf_CUSTOM_IsPowerOfTwo(paramValue);
-            return ret;
+            return PInvokeCalls.Mathf_CUSTOM_IsPowerOfTwo(paramValue);
         }
 
         public static bool Shader_Get_Custom_PropIsSupported(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Shader_Get_Custom_PropIsSupported(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Shader_Get_Custom_PropIsSupported(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -527,16 +403,12 @@ namespace UnityEngineProxy
 
         public static bool ShaderVariantCollection_Get_Custom_PropIsWarmedUp(object self)
         {
-            bool ret = default(bool);
-            ret =PInvokeCalls.ShaderVariantCollection_Get_Custom_PropIsWarmedUp(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.ShaderVariantCollection_Get_Custom_PropIsWarmedUp(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Sprite_Get_Custom_PropPacked(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Sprite_Get_Custom_PropPacked(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Sprite_Get_Custom_PropPacked(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -588,9 +460,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Application_CUSTOM_CanStreamedLevelBeLoaded(int levelIndex)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Application_CUSTOM_CanStreamedLevelBeLoaded(levelIndex);
-            return ret;
+            return PInvokeCalls.Application_CUSTOM_CanStreamedLevelBeLoaded(levelIndex);
         }
 
         /// <summary>
@@ -598,86 +468,62 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Application_CUSTOM_HasUserAuthorization(int mode)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Application_CUSTOM_HasUserAuthorization(mode);
-            return ret;
+            return PInvokeCalls.Application_CUSTOM_HasUserAuthorization(mode);
         }
 
         public static bool Behaviour_Get_Custom_PropEnabled(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Behaviour_Get_Custom_PropEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Behaviour_Get_Custom_PropEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Behaviour_Get_Custom_PropIsActiveAndEnabled(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Behaviour_Get_Custom_PropIsActiveAndEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Behaviour_Get_Custom_PropIsActiveAndEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Camera_Get_Custom_PropHdr(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Camera_Get_Custom_PropHdr(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Camera_Get_Custom_PropHdr(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Camera_Get_Custom_PropOrthographic(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Camera_Get_Custom_PropOrthographic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Camera_Get_Custom_PropOrthographic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Camera_Get_Custom_PropStereoEnabled(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Camera_Get_Custom_PropStereoEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Camera_Get_Custom_PropStereoEnabled(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Camera_Get_Custom_PropStereoMirrorMode(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Camera_Get_Custom_PropStereoMirrorMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Camera_Get_Custom_PropStereoMirrorMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Camera_Get_Custom_PropUseOcclusionCulling(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Camera_Get_Custom_PropUseOcclusionCulling(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Camera_Get_Custom_PropUseOcclusionCulling(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Camera_Get_Custom_PropLayerCullSpherical(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Camera_Get_Custom_PropLayerCullSpherical(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Camera_Get_Custom_PropLayerCullSpherical(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Camera_Get_Custom_PropClearStencilAfterLightingPass(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Camera_Get_Custom_PropClearStencilAfterLightingPass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Camera_Get_Custom_PropClearStencilAfterLightingPass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         
         public static bool MonoBehaviour_CUSTOM_Internal_IsInvokingAll(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.MonoBehaviour_CUSTOM_Internal_IsInvokingAll(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.MonoBehaviour_CUSTOM_Internal_IsInvokingAll(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         
         public static bool MonoBehaviour_Get_Custom_PropUseGUILayout(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.MonoBehaviour_Get_Custom_PropUseGUILayout(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.MonoBehaviour_Get_Custom_PropUseGUILayout(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -685,9 +531,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Gyroscope_CUSTOM_getEnabled_Internal(int idx)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Gyroscope_CUSTOM_getEnabled_Internal(idx);
-            return ret;
+            return PInvokeCalls.Gyroscope_CUSTOM_getEnabled_Internal(idx);
         }
 
         /// <summary>
@@ -695,9 +539,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Input_CUSTOM_GetKeyInt(int key)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_CUSTOM_GetKeyInt(key);
-            return ret;
+            return PInvokeCalls.Input_CUSTOM_GetKeyInt(key);
         }
 
         /// <summary>
@@ -717,9 +559,7 @@ namespace UnityEngineProxy
 
         public static bool Input_CUSTOM_GetKeyUpInt(int key)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_CUSTOM_GetKeyUpInt(key);
-            return ret;
+            return PInvokeCalls.Input_CUSTOM_GetKeyUpInt(key);
         }
 
         /// <summary>
@@ -738,9 +578,7 @@ namespace UnityEngineProxy
 
         public static bool Input_CUSTOM_GetKeyDownInt(int key)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_CUSTOM_GetKeyDownInt(key);
-            return ret;
+            return PInvokeCalls.Input_CUSTOM_GetKeyDownInt(key);
         }
 
         /// <summary>
@@ -804,23 +642,17 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Input_CUSTOM_GetMouseButton(int button)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_CUSTOM_GetMouseButton(button);
-            return ret;
+            return PInvokeCalls.Input_CUSTOM_GetMouseButton(button);
         }
 
         public static bool Input_CUSTOM_GetMouseButtonDown(int button)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_CUSTOM_GetMouseButtonDown(button);
-            return ret;
+            return PInvokeCalls.Input_CUSTOM_GetMouseButtonDown(button);
         }
 
         public static bool Input_CUSTOM_GetMouseButtonUp(int button)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Input_CUSTOM_GetMouseButtonUp(button);
-            return ret;
+            return PInvokeCalls.Input_CUSTOM_GetMouseButtonUp(button);
         }
 
         /// <summary>
@@ -828,58 +660,42 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Object_CUSTOM_DoesObjectWithInstanceIDExist(int instanceID)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Object_CUSTOM_DoesObjectWithInstanceIDExist(instanceID);
-            return ret;
+            return PInvokeCalls.Object_CUSTOM_DoesObjectWithInstanceIDExist(instanceID);
         }
 
         public static bool Light_Get_Custom_PropAlreadyLightmapped(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Light_Get_Custom_PropAlreadyLightmapped(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Light_Get_Custom_PropAlreadyLightmapped(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool GameObject_Get_Custom_PropActive(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.GameObject_Get_Custom_PropActive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.GameObject_Get_Custom_PropActive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool GameObject_Get_Custom_PropActiveSelf(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.GameObject_Get_Custom_PropActiveSelf(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.GameObject_Get_Custom_PropActiveSelf(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool GameObject_Get_Custom_PropActiveInHierarchy(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.GameObject_Get_Custom_PropActiveInHierarchy(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.GameObject_Get_Custom_PropActiveInHierarchy(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool GameObject_Get_Custom_PropIsStatic(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.GameObject_Get_Custom_PropIsStatic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.GameObject_Get_Custom_PropIsStatic(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool GameObject_Get_Custom_PropIsStaticBatchable(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.GameObject_Get_Custom_PropIsStaticBatchable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.GameObject_Get_Custom_PropIsStaticBatchable(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool Transform_Get_Custom_PropHasChanged(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Transform_Get_Custom_PropHasChanged(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Transform_Get_Custom_PropHasChanged(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -898,30 +714,22 @@ namespace UnityEngineProxy
         
         public static bool Motion_Get_Custom_PropIsLooping(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Motion_Get_Custom_PropIsLooping(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Motion_Get_Custom_PropIsLooping(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         
         public static bool Motion_Get_Custom_PropLegacy(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Motion_Get_Custom_PropLegacy(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Motion_Get_Custom_PropLegacy(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         
         public static bool Motion_Get_Custom_PropIsHumanMotion(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Motion_Get_Custom_PropIsHumanMotion(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Motion_Get_Custom_PropIsHumanMotion(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         
         public static bool Motion_Get_Custom_PropIsAnimatorMotion(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Motion_Get_Custom_PropIsAnimatorMotion(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.Motion_Get_Custom_PropIsAnimatorMotion(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
         
         /// <summary>
@@ -986,9 +794,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool Toast_CUSTOM_GetActivated(int id)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.Toast_CUSTOM_GetActivated(id);
-            return ret;
+            return PInvokeCalls.Toast_CUSTOM_GetActivated(id);
         }
 
         /// <summary>
@@ -997,9 +803,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool CloudService_CUSTOM_Close(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.CloudService_CUSTOM_Close(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.CloudService_CUSTOM_Close(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -1007,9 +811,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool CloudService_CUSTOM_StopEventHandler(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.CloudService_CUSTOM_StopEventHandler(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.CloudService_CUSTOM_StopEventHandler(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -1017,9 +819,7 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool CloudService_CUSTOM_PauseEventDispatcher(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.CloudService_CUSTOM_PauseEventDispatcher(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.CloudService_CUSTOM_PauseEventDispatcher(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         /// <summary>
@@ -1027,65 +827,47 @@ namespace UnityEngineProxy
         /// </summary>
         public static bool CloudService_CUSTOM_StopEventDispatcher(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.CloudService_CUSTOM_StopEventDispatcher(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.CloudService_CUSTOM_StopEventDispatcher(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool ParticleSystem_Get_Custom_PropIsPlaying(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.ParticleSystem_Get_Custom_PropIsPlaying(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.ParticleSystem_Get_Custom_PropIsPlaying(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool ParticleSystem_Get_Custom_PropIsStopped(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.ParticleSystem_Get_Custom_PropIsStopped(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.ParticleSystem_Get_Custom_PropIsStopped(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool ParticleSystem_Get_Custom_PropIsPaused(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.ParticleSystem_Get_Custom_PropIsPaused(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.ParticleSystem_Get_Custom_PropIsPaused(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool ParticleSystem_Get_Custom_PropLoop(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.ParticleSystem_Get_Custom_PropLoop(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.ParticleSystem_Get_Custom_PropLoop(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool ParticleSystem_Get_Custom_PropPlayOnAwake(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.ParticleSystem_Get_Custom_PropPlayOnAwake(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.ParticleSystem_Get_Custom_PropPlayOnAwake(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool ParticleSystem_Get_Custom_PropEnableEmission(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.ParticleSystem_Get_Custom_PropEnableEmission(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.ParticleSystem_Get_Custom_PropEnableEmission(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool ParticleSystem_CUSTOM_Internal_IsAlive(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.ParticleSystem_CUSTOM_Internal_IsAlive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.ParticleSystem_CUSTOM_Internal_IsAlive(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
 
         public static bool ParticleEmitter_Get_Custom_PropEmit(object self)
         {
-            bool ret = default(bool);
-            ret = PInvokeCalls.ParticleEmitter_Get_Custom_PropEmit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
-            return ret;
+            return PInvokeCalls.ParticleEmitter_Get_Custom_PropEmit(self != null ? ((UnityEngine.Object)self).m_CachedPtr : 0);
         }
     }
 }
