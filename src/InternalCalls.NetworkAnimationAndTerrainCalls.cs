@@ -6,9 +6,6 @@ namespace UnityEngineProxy
 {
     public static partial class InternalCalls
     {
-        #pragma warning disable 108
-        #pragma warning disable 114
-
         #region Network
         
         /// <summary>
