@@ -2241,7 +2241,7 @@ namespace UnityEngineProxy
             [DllImport(NativeEngine)] public static extern void BillboardAsset_CUSTOM_MakeMaterialProperties(int self, long propertiesHandle, int camera, float widthScale, float heightScale, float rotation);
 
             [DllImport(NativeEngine)] public static extern bool CloudService_CUSTOM_InternalStartEventDispatcher(IntPtr self, long serviceConfig__gchandle, long headers);
-            [DllImport(NativeEngine)] public static extern bool CloudService_CUSTOM_InternalSaveFileFromServer(IntPtr self, int paramPtr, int paramPtr1, long headers, long d__gchandle, int paramPtr2);
+            [DllImport(NativeEngine)] public static extern bool CloudService_CUSTOM_InternalSaveFileFromServer(IntPtr self, int fileNamePtr, int urlPtr, long headers, long d__gchandle, int methodNamePtr);
             [DllImport(NativeEngine)] public static extern uint ParticleSystem_Get_Custom_PropRandomSeed(IntPtr self);
             [DllImport(NativeEngine)] public static extern void ParticleSystem_Set_Custom_PropRandomSeed(IntPtr self, uint paramValue);
             [DllImport(NativeEngine)] public static extern int ParticleSystem_CUSTOM_GetParticles(IntPtr self, long particles);
@@ -2296,20 +2296,20 @@ namespace UnityEngineProxy
             [DllImport(NativeEngine)] public static extern int NavMeshPath_CUSTOM_GetCornersNonAlloc(long self__gchandle, long results);
             [DllImport(NativeEngine)] public static extern int HostTopologyInternal_CUSTOM_AddSpecialConnectionConfigWrapper(long self__gchandle, long config__gchandle);
             [DllImport(NativeEngine)] public static extern double AudioSettings_Get_Custom_PropDspTime();
-            [DllImport(NativeEngine)] public static extern void AudioClip_CUSTOM_Init_Internal(IntPtr self, int paramPtr, int lengthSamples, int channels, int frequency, bool stream);
-            [DllImport(NativeEngine)] public static extern void Animation_CUSTOM_AddClip(IntPtr self, IntPtr clip, int paramPtr, int firstFrame, int lastFrame, bool addLoopFrame);
+            [DllImport(NativeEngine)] public static extern void AudioClip_CUSTOM_Init_Internal(IntPtr self, int namePtr, int lengthSamples, int channels, int frequency, bool stream);
+            [DllImport(NativeEngine)] public static extern void Animation_CUSTOM_AddClip(IntPtr self, IntPtr clip, int newNamePtr, int firstFrame, int lastFrame, bool addLoopFrame);
             [DllImport(NativeEngine)] public static extern void AudioSource_CUSTOM_Play(IntPtr self, ulong delay);
             [DllImport(NativeEngine)] public static extern void AudioSource_CUSTOM_PlayScheduled(IntPtr self, double time);
             [DllImport(NativeEngine)] public static extern void AudioSource_CUSTOM_SetScheduledStartTime(IntPtr self, double time);
             [DllImport(NativeEngine)] public static extern void AudioSource_CUSTOM_SetScheduledEndTime(IntPtr self, double time);
-            [DllImport(NativeEngine)] public static extern long Microphone_CUSTOM_Start(int paramPtr, bool loop, int lengthSec, int frequency);
+            [DllImport(NativeEngine)] public static extern long Microphone_CUSTOM_Start(int deviceNamePtr, bool loop, int lengthSec, int frequency);
             [DllImport(NativeEngine)] public static extern void AudioMixer_CUSTOM_TransitionToSnapshots(IntPtr self, long snapshots, long weights, float timeToReach);
-            [DllImport(NativeEngine)] public static extern bool AudioMixer_CUSTOM_SetFloat(IntPtr self, int paramPtr, float paramValue);
+            [DllImport(NativeEngine)] public static extern bool AudioMixer_CUSTOM_SetFloat(IntPtr self, int namePtr, float paramValue);
             [DllImport(NativeEngine)] public static extern long WebCamTexture_CUSTOM_GetPixels(IntPtr self, int x, int y, int blockWidth, int blockHeight);
             [DllImport(NativeEngine)] public static extern long TerrainData_CUSTOM_GetHeights(IntPtr self, int xBase, int yBase, int width, int height);
             [DllImport(NativeEngine)] public static extern long TerrainData_CUSTOM_GetSupportedLayers(IntPtr self, int xBase, int yBase, int totalWidth, int totalHeight);
             [DllImport(NativeEngine)] public static extern long TerrainData_CUSTOM_GetAlphamaps(IntPtr self, int x, int y, int width, int height);
-            [DllImport(NativeEngine)] public static extern long AnimatorOverrideController_CUSTOM_Internal_GetClipByName(IntPtr self, int paramPtr, bool returnEffectiveClip);
+            [DllImport(NativeEngine)] public static extern long AnimatorOverrideController_CUSTOM_Internal_GetClipByName(IntPtr self, int namePtr, bool returnEffectiveClip);
             [DllImport(NativeEngine)] public static extern long AnimatorOverrideController_CUSTOM_Internal_GetClip(IntPtr self, IntPtr originalClip, bool returnEffectiveClip);
             [DllImport(NativeEngine)] public static extern float AnimationCurve_CUSTOM_Evaluate(long self__gchandle, float time);
             [DllImport(NativeEngine)] public static extern int AnimationCurve_CUSTOM_AddKey(long self__gchandle, float time, float paramValue);

@@ -33,14 +33,14 @@ namespace UnityEngineProxy
         {
             // fixed on a null string yields a null pointer, so a null fileName, url or methodName
             // reaches native code as 0.
-            fixed (char* paramPtr = fileName, paramPtr1 = url, paramPtr2 = methodName)
+            fixed (char* fileNamePtr = fileName, urlPtr = url, methodNamePtr = methodName)
             {
                 // d travels as a GC handle rather than a cached pointer, so it need not be a
                 // UnityEngine.Object.
                 long d__gchandle = WinRTBridge.GCHandledObjects.ObjectToGCHandle(d);
                 // Pointers are narrowed to int, so this layout assumes 32-bit addresses; on a
                 // 64-bit process the upper bits would be lost.
-                bool __result = PInvokeCalls.CloudService_CUSTOM_InternalSaveFileFromServer(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, (int)paramPtr1, WinRTBridge.GCHandledObjects.ArrayToGCHandle(headers), d__gchandle, (int)paramPtr2);
+                bool __result = PInvokeCalls.CloudService_CUSTOM_InternalSaveFileFromServer(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)fileNamePtr, (int)urlPtr, WinRTBridge.GCHandledObjects.ArrayToGCHandle(headers), d__gchandle, (int)methodNamePtr);
                 WinRTBridge.GCHandledObjects.FreeGCHandledObject(d__gchandle);
                 return __result;
             }
@@ -428,9 +428,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe void AudioClip_CUSTOM_Init_Internal (object self, string name, int lengthSamples, int channels, int frequency, bool stream)
         {
-            fixed (char* paramPtr = name)
+            fixed (char* namePtr = name)
             {
-                PInvokeCalls.AudioClip_CUSTOM_Init_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, lengthSamples, channels, frequency, stream);
+                PInvokeCalls.AudioClip_CUSTOM_Init_Internal(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)namePtr, lengthSamples, channels, frequency, stream);
             }
         }
         /// <summary>
@@ -439,9 +439,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe void Animation_CUSTOM_AddClip (object self, object clip, string newName, int firstFrame, int lastFrame, bool addLoopFrame)
         {
-            fixed (char* paramPtr = newName)
+            fixed (char* newNamePtr = newName)
             {
-                PInvokeCalls.Animation_CUSTOM_AddClip(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, clip == null ? IntPtr.Zero : ((UnityEngine.Object)clip).m_CachedPtr, (int)paramPtr, firstFrame, lastFrame, addLoopFrame);
+                PInvokeCalls.Animation_CUSTOM_AddClip(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, clip == null ? IntPtr.Zero : ((UnityEngine.Object)clip).m_CachedPtr, (int)newNamePtr, firstFrame, lastFrame, addLoopFrame);
             }
         }
         /// <summary>
@@ -469,9 +469,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe object Microphone_CUSTOM_Start (string deviceName, bool loop, int lengthSec, int frequency)
         {
-            fixed (char* paramPtr = deviceName)
+            fixed (char* deviceNamePtr = deviceName)
             {
-                object __result = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.Microphone_CUSTOM_Start((int)paramPtr, loop, lengthSec, frequency));
+                object __result = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.Microphone_CUSTOM_Start((int)deviceNamePtr, loop, lengthSec, frequency));
                 return __result;
             }
         }
@@ -489,9 +489,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe bool AudioMixer_CUSTOM_SetFloat (object self, string name, float paramValue)
         {
-            fixed (char* paramPtr = name)
+            fixed (char* namePtr = name)
             {
-                bool __result = PInvokeCalls.AudioMixer_CUSTOM_SetFloat(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, paramValue);
+                bool __result = PInvokeCalls.AudioMixer_CUSTOM_SetFloat(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)namePtr, paramValue);
                 return __result;
             }
         }
@@ -528,9 +528,9 @@ namespace UnityEngineProxy
         /// </summary>
         public static unsafe object AnimatorOverrideController_CUSTOM_Internal_GetClipByName (object self, string name, bool returnEffectiveClip)
         {
-            fixed (char* paramPtr = name)
+            fixed (char* namePtr = name)
             {
-                object __result = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.AnimatorOverrideController_CUSTOM_Internal_GetClipByName(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)paramPtr, returnEffectiveClip));
+                object __result = WinRTBridge.GCHandledObjects.GCHandleToObject(PInvokeCalls.AnimatorOverrideController_CUSTOM_Internal_GetClipByName(self == null ? IntPtr.Zero : ((UnityEngine.Object)self).m_CachedPtr, (int)namePtr, returnEffectiveClip));
                 return __result;
             }
         }
